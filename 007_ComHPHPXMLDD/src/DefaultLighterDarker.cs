@@ -1,0 +1,44 @@
+namespace Com.HP.HPXML.DD {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/", IsNullable=false)]
+    public enum DefaultLighterDarker {
+        
+        /// <remarks/>
+        lighter5,
+        
+        /// <remarks/>
+        lighter4,
+        
+        /// <remarks/>
+        lighter3,
+        
+        /// <remarks/>
+        lighter2,
+        
+        /// <remarks/>
+        lighter1,
+        
+        /// <remarks/>
+        noAdjustment,
+        
+        /// <remarks/>
+        darker1,
+        
+        /// <remarks/>
+        darker2,
+        
+        /// <remarks/>
+        darker3,
+        
+        /// <remarks/>
+        darker4,
+        
+        /// <remarks/>
+        darker5,
+    }
+}

@@ -1,0 +1,68 @@
+namespace Com.HP.HPXML.DD {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/", IsNullable=false)]
+    public enum DigitalStorageTypeEnum {
+        
+        /// <remarks/>
+        compactFlash,
+        
+        /// <remarks/>
+        DIMM,
+        
+        /// <remarks/>
+        SIMM,
+        
+        /// <remarks/>
+        harddisk,
+        
+        /// <remarks/>
+        cd,
+        
+        /// <remarks/>
+        dvd,
+        
+        /// <remarks/>
+        flash,
+        
+        /// <remarks/>
+        floppy,
+        
+        /// <remarks/>
+        MemoryStick,
+        
+        /// <remarks/>
+        microSecureDigital,
+        
+        /// <remarks/>
+        ram,
+        
+        /// <remarks/>
+        ramdisk,
+        
+        /// <remarks/>
+        ramrom,
+        
+        /// <remarks/>
+        rom,
+        
+        /// <remarks/>
+        secureDigital,
+        
+        /// <remarks/>
+        smartMedia,
+        
+        /// <remarks/>
+        unknown,
+        
+        /// <remarks/>
+        usbkey,
+        
+        /// <remarks/>
+        usbkey2,
+    }
+}

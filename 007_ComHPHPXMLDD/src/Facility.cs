@@ -1,0 +1,38 @@
+namespace Com.HP.HPXML.DD {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/", IsNullable=false)]
+    public enum Facility {
+        
+        /// <remarks/>
+        LPR,
+        
+        /// <remarks/>
+        LOCAL0,
+        
+        /// <remarks/>
+        LOCAL1,
+        
+        /// <remarks/>
+        LOCAL2,
+        
+        /// <remarks/>
+        LOCAL3,
+        
+        /// <remarks/>
+        LOCAL4,
+        
+        /// <remarks/>
+        LOCAL5,
+        
+        /// <remarks/>
+        LOCAL6,
+        
+        /// <remarks/>
+        LOCAL7,
+    }
+}

@@ -1,0 +1,25 @@
+namespace Com.HP.HPXML.DD {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        BasicPrintModeSetting,
+        
+        /// <remarks/>
+        DuplexTransferPrintModeSetting,
+        
+        /// <remarks/>
+        FusingPrintModeSetting,
+        
+        /// <remarks/>
+        TonerPrintModeSetting,
+        
+        /// <remarks/>
+        TransferPrintModeSetting,
+    }
+}
