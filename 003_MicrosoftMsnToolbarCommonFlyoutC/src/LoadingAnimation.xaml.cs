@@ -2,6 +2,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
 {
     using System.Windows;
     using System.Windows.Controls;
+    using System.Windows.Media.Animation;
 
     /// <summary>
     /// Provides a loading animation with eight cycling dots.
@@ -20,6 +21,14 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
         }
 
         /// <summary>
+        /// Gets the dot animation, kept in the control's resources under its key.
+        /// </summary>
+        private Storyboard LoadingStoryboard
+        {
+            get { return (Storyboard)this.Resources["LoadingStoryboard"]; }
+        }
+
+        /// <summary>
         /// Shows the control and begins the animation to cycle eight dots.
         /// </summary>
         public void StartAnimation()
@@ -29,7 +38,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
             if (this.Visibility == Visibility.Collapsed)
             {
                 this.Visibility = Visibility.Visible;
-                this.LoadingStoryboard.Begin();
+                this.LoadingStoryboard.Begin(this, true);
             }
         }
 
@@ -43,7 +52,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
             if (this.Visibility == Visibility.Visible)
             {
                 this.Visibility = Visibility.Collapsed;
-                this.LoadingStoryboard.Stop();
+                this.LoadingStoryboard.Stop(this);
             }
         }
     }

@@ -86,4 +86,80 @@ namespace Com.HP.HPXML.Mapper {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum UiElementMapperClassDataModel {
+        
+        /// <remarks/>
+        LEDM,
+        
+        /// <remarks/>
+        HPXML,
+    }
+
+    /// <summary>
+    /// The UI-side values that the mapper classes turn the printer's XML enums into.
+    /// </summary>
+    public class UiElementMapper {
+
+        public enum UiProductStatusAlertID {
+            notSet,
+            cartridgeLow,
+            cartridgeVeryLow,
+            replaceCartridgeOut,
+            mpaccoActive,
+            unsupportedCartridge,
+        }
+
+        public enum UiAlertSeverity {
+            notSet,
+            info,
+            warning,
+            error,
+        }
+
+        public enum UiAlertDetailsCategory {
+            notSet,
+            markerColor,
+        }
+
+        public enum UiConsumableLabelCodes {
+            notSet,
+            K,
+            C,
+            M,
+            Y,
+        }
+
+        public enum UiConsumablesAuthorizationState {
+            notSet,
+            ok,
+            counterfeit,
+            refilled,
+        }
+
+        public enum UiConsumablesMeasuredQuantityState {
+            notSet,
+            ok,
+            low,
+            veryLow,
+            outOf,
+        }
+
+        public enum UiConsumablesBrandOptions {
+            notSet,
+            hp,
+            nonHp,
+        }
+
+        public enum UiConsumableStateAction {
+            notSet,
+            none,
+            order,
+            replace,
+        }
+    }
 }
