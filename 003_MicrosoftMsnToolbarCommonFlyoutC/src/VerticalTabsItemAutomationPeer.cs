@@ -6,7 +6,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
     /// <summary>
     /// Represents the Vertical Tabs Item Automation class.
     /// </summary>
-    public class VerticalTabsItemAutomationPeer : ListBoxItemAutomationPeer
+    public class VerticalTabsItemAutomationPeer : ListBoxItemWrapperAutomationPeer
     {
         /// <summary>
         /// Initializes a new instance of the VerticalTabsItemAutomationPeer class.
@@ -25,8 +25,8 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
         /// <returns>Class name.</returns>
         protected override string GetClassNameCore()
         {
-            // Only the class name is replaced. Everything else, including selection support, comes
-            // from ListBoxItemAutomationPeer.
+            // Only the class name is replaced. Everything else comes from
+            // ListBoxItemWrapperAutomationPeer.
             return "VerticalTabsItem";
         }
     }
