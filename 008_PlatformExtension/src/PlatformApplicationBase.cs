@@ -511,7 +511,7 @@ namespace PlatformExtension
                 state.Browser.DocumentComplete -= this.Browser_DocumentComplete;
                 state.Browser.BeforeNavigate -= this.Browser_BeforeNavigate;
             }
-            else if (hint == StateManager.SaveHint.Deactivating)
+            else if (hint == StateManager.SaveHint.SessionDeactivating)
             {
                 state.Browser.BeforeNavigate -= this.Browser_BeforeNavigate;
             }
