@@ -111,7 +111,7 @@ namespace RALNELIA
             }
 
             // parse args and prepare for possible data scrub
-            if ((arguments != null) || (arguments.Length != 0))
+            if ((arguments != null) && (arguments.Length != 0))
             {
 
 

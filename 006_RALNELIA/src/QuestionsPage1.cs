@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Navigation;
 using System.Windows.Controls;
+using RALNELIA.UIData;
 
 namespace RALNELIA
 {
