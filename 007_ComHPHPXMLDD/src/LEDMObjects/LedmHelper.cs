@@ -9,10 +9,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         private Com.HP.HPXML.DD.LEDMObjects.ProductFeatures[] _removedEnabledFeatures;
         private Com.HP.HPXML.DD.DDFax.ProductFeatures[] _addedEnabledFaxFeatures;
         private Com.HP.HPXML.DD.DDFax.ProductFeatures[] _removedEnabledFaxFeatures;
-        private Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] _addedEnabledApplications;
-        private Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] _removedEnabledApplications;
-        private Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] _addedEnabledIpVersions;
-        private Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] _removedEnabledIpVersions;
+        private Com.HP.HPXML.DD.ApplicationSupport[] _addedEnabledApplications;
+        private Com.HP.HPXML.DD.ApplicationSupport[] _removedEnabledApplications;
+        private Com.HP.HPXML.DD.IPVersionSupport[] _addedEnabledIpVersions;
+        private Com.HP.HPXML.DD.IPVersionSupport[] _removedEnabledIpVersions;
 
         /// <summary>
         /// The base class prepares nothing, and subclasses override this to fill their XML data.
@@ -27,7 +27,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// a null value. The "access" key is present only when the range specifies access, so
         /// callers must check ContainsKey first.
         /// </summary>
-        protected System.Collections.Hashtable GetRange(Com.HP.HPXML.DD.LEDMObjects.Common.UIAttributeRange range)
+        protected System.Collections.Hashtable GetRange(Com.HP.HPXML.DD.LEDMObjects.UIAttributeRange range)
         {
             if (range != null)
             {
@@ -35,7 +35,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 string minStr = range.min;
                 string maxStr = range.max;
                 string stepStr = range.step;
-                Com.HP.HPXML.DD.LEDMObjects.Common.access access = Com.HP.HPXML.DD.LEDMObjects.Common.access.readOnly;
+                Com.HP.HPXML.DD.LEDMObjects.access access = Com.HP.HPXML.DD.LEDMObjects.access.readOnly;
                 if (range.accessSpecified)
                 {
                     access = range.access;
@@ -57,7 +57,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// A null string capability is reported as length 0, so 0 can mean either "absent" or a
         /// real length of 0.
         /// </summary>
-        protected int GetStringLength(Com.HP.HPXML.DD.LEDMObjects.Common.UIAttributeString str)
+        protected int GetStringLength(Com.HP.HPXML.DD.LEDMObjects.UIAttributeString str)
         {
             if (str != null)
             {
@@ -70,7 +70,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// gives InvalidOperationException, and an access attribute that was not specified gives
         /// NotSupportedException.
         /// </summary>
-        protected Com.HP.HPXML.DD.LEDMObjects.Common.access GetStringLengthAccess(Com.HP.HPXML.DD.LEDMObjects.Common.UIAttributeString str)
+        protected Com.HP.HPXML.DD.LEDMObjects.access GetStringLengthAccess(Com.HP.HPXML.DD.LEDMObjects.UIAttributeString str)
         {
             if (str == null)
             {
@@ -484,11 +484,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             return;
         }//This section is for scan features
-        protected bool GetSupportedEnabledApplication(Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport application, Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] applications)
+        protected bool GetSupportedEnabledApplication(Com.HP.HPXML.DD.ApplicationSupport application, Com.HP.HPXML.DD.ApplicationSupport[] applications)
         {
             if (applications != null)
             {
-                foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport existing in applications)
+                foreach (Com.HP.HPXML.DD.ApplicationSupport existing in applications)
                 {
                     if (existing == application)
                     {
@@ -498,7 +498,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             return false;
         }
-        public virtual Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] EnabledApplications
+        public virtual Com.HP.HPXML.DD.ApplicationSupport[] EnabledApplications
         {
             get
             {
@@ -524,7 +524,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// Same rules as GetEnabledFeatures. Removal takes priority, and null is returned when
         /// nothing was added.
         /// </summary>
-        protected Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] GetEnabledApplications()
+        protected Com.HP.HPXML.DD.ApplicationSupport[] GetEnabledApplications()
         {
             if (_addedEnabledApplications == null && _removedEnabledApplications == null)
             {
@@ -539,28 +539,28 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 return null;
             }
 
-            Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] actualEnabledFeatures = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[0];
+            Com.HP.HPXML.DD.ApplicationSupport[] actualEnabledFeatures = new Com.HP.HPXML.DD.ApplicationSupport[0];
 
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport feature in _addedEnabledApplications)
+            foreach (Com.HP.HPXML.DD.ApplicationSupport feature in _addedEnabledApplications)
             {
                 if (IsAddedApplicationFeatureRemoved(feature) == false)
                 {
-                    System.Array tempArray = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[actualEnabledFeatures.Length + 1];
+                    System.Array tempArray = new Com.HP.HPXML.DD.ApplicationSupport[actualEnabledFeatures.Length + 1];
                     System.Array.Copy(actualEnabledFeatures, tempArray, actualEnabledFeatures.Length);
-                    actualEnabledFeatures = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[actualEnabledFeatures.Length + 1];
+                    actualEnabledFeatures = new Com.HP.HPXML.DD.ApplicationSupport[actualEnabledFeatures.Length + 1];
                     System.Array.Copy(tempArray, actualEnabledFeatures, tempArray.Length);
                     actualEnabledFeatures.SetValue(feature, actualEnabledFeatures.Length - 1);
                 }
             }
             return actualEnabledFeatures;
         }
-        private bool IsAddedApplicationFeatureRemoved(Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport feature)
+        private bool IsAddedApplicationFeatureRemoved(Com.HP.HPXML.DD.ApplicationSupport feature)
         {
             if (_removedEnabledApplications == null)
             {
                 return false;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport removedFeature in _removedEnabledApplications)
+            foreach (Com.HP.HPXML.DD.ApplicationSupport removedFeature in _removedEnabledApplications)
             {
                 if (removedFeature == feature)
                 {
@@ -572,15 +572,15 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// <summary>
         /// Returns false without changes when the application is already in the added list.
         /// </summary>
-        protected bool AddEnabledApplication(Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport application)
+        protected bool AddEnabledApplication(Com.HP.HPXML.DD.ApplicationSupport application)
         {
             if (_addedEnabledApplications == null)
             {
-                _addedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[1];
+                _addedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[1];
                 _addedEnabledApplications.SetValue(application, 0);
                 return true;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport existingFeature in _addedEnabledApplications)
+            foreach (Com.HP.HPXML.DD.ApplicationSupport existingFeature in _addedEnabledApplications)
             {
                 if (existingFeature == application)
                 {
@@ -589,26 +589,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
 
             //Make of copy of the array and clear it out
-            Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_addedEnabledApplications.Length];
+            Com.HP.HPXML.DD.ApplicationSupport[] temp = new Com.HP.HPXML.DD.ApplicationSupport[_addedEnabledApplications.Length];
             System.Array.Copy(_addedEnabledApplications, temp, _addedEnabledApplications.Length);
 
             //Relocate the array into a new array one size bigger
-            _addedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_addedEnabledApplications.Length + 1];
+            _addedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[_addedEnabledApplications.Length + 1];
             System.Array.Copy(temp, _addedEnabledApplications, temp.Length);
 
             //add the feature at the end
             _addedEnabledApplications.SetValue(application, _addedEnabledApplications.Length - 1);
             return true;
         }
-        protected bool RemoveEnabledApplication(Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport application)
+        protected bool RemoveEnabledApplication(Com.HP.HPXML.DD.ApplicationSupport application)
         {
             if (_removedEnabledApplications == null)
             {
-                _removedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[1];
+                _removedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[1];
                 _removedEnabledApplications.SetValue(application, 0);
                 return true;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport existingFeature in _removedEnabledApplications)
+            foreach (Com.HP.HPXML.DD.ApplicationSupport existingFeature in _removedEnabledApplications)
             {
                 if (existingFeature == application)
                 {
@@ -616,11 +616,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 }
             }
             //Make of copy of the array and clear it out
-            Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_removedEnabledApplications.Length];
+            Com.HP.HPXML.DD.ApplicationSupport[] temp = new Com.HP.HPXML.DD.ApplicationSupport[_removedEnabledApplications.Length];
             System.Array.Copy(_removedEnabledApplications, temp, _removedEnabledApplications.Length);
 
             //Relocate the array into a new array one size bigger
-            _removedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_removedEnabledApplications.Length + 1];
+            _removedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[_removedEnabledApplications.Length + 1];
             System.Array.Copy(temp, _removedEnabledApplications, temp.Length);
 
             //add the feature at the end
@@ -631,7 +631,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// A null input is ignored. The first call copies the input, and later calls append only
         /// the applications not yet present.
         /// </summary>
-        protected void SetEnabledApplications(Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] applications)
+        protected void SetEnabledApplications(Com.HP.HPXML.DD.ApplicationSupport[] applications)
         {
             if (applications == null)
             {
@@ -639,21 +639,21 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             if (_addedEnabledApplications == null)
             {
-                _addedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[applications.Length];
+                _addedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[applications.Length];
                 System.Array.Copy(applications, _addedEnabledApplications, applications.Length);
                 return;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport feature in applications)
+            foreach (Com.HP.HPXML.DD.ApplicationSupport feature in applications)
             {
                 int i = System.Array.IndexOf(_addedEnabledApplications, feature);
                 if (i < 0)
                 {
                     //Make of copy of the array and clear it out
-                    Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_addedEnabledApplications.Length];
+                    Com.HP.HPXML.DD.ApplicationSupport[] temp = new Com.HP.HPXML.DD.ApplicationSupport[_addedEnabledApplications.Length];
                     System.Array.Copy(_addedEnabledApplications, temp, _addedEnabledApplications.Length);
 
                     //Relocate the array into a new array one size bigger
-                    _addedEnabledApplications = new Com.HP.HPXML.DD.LEDMObjects.Scan.ApplicationSupport[_addedEnabledApplications.Length + 1];
+                    _addedEnabledApplications = new Com.HP.HPXML.DD.ApplicationSupport[_addedEnabledApplications.Length + 1];
                     System.Array.Copy(temp, _addedEnabledApplications, temp.Length);
 
                     //add the feature at the end
@@ -662,11 +662,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             return;
         }//This section is for Network Network Ip Versions
-        protected bool GetSupportedEnabledIpVersion(Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport version, Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] versions)
+        protected bool GetSupportedEnabledIpVersion(Com.HP.HPXML.DD.IPVersionSupport version, Com.HP.HPXML.DD.IPVersionSupport[] versions)
         {
             if (versions != null)
             {
-                foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport existing in versions)
+                foreach (Com.HP.HPXML.DD.IPVersionSupport existing in versions)
                 {
                     if (existing == version)
                     {
@@ -676,7 +676,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             return false;
         }
-        public virtual Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] EnabledIPVersions
+        public virtual Com.HP.HPXML.DD.IPVersionSupport[] EnabledIPVersions
         {
             get
             {
@@ -701,7 +701,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// <summary>
         /// Same rules as GetEnabledFeatures, applied to IP versions.
         /// </summary>
-        protected Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] GetEnabledIpVersions()
+        protected Com.HP.HPXML.DD.IPVersionSupport[] GetEnabledIpVersions()
         {
             if (_addedEnabledIpVersions == null && _removedEnabledIpVersions == null)
             {
@@ -716,28 +716,28 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 return null;
             }
 
-            Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] actualEnabledFeatures = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[0];
+            Com.HP.HPXML.DD.IPVersionSupport[] actualEnabledFeatures = new Com.HP.HPXML.DD.IPVersionSupport[0];
 
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport feature in _addedEnabledIpVersions)
+            foreach (Com.HP.HPXML.DD.IPVersionSupport feature in _addedEnabledIpVersions)
             {
                 if (IsAddedEnabledIpVersionRemoved(feature) == false)
                 {
-                    System.Array tempArray = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[actualEnabledFeatures.Length + 1];
+                    System.Array tempArray = new Com.HP.HPXML.DD.IPVersionSupport[actualEnabledFeatures.Length + 1];
                     System.Array.Copy(actualEnabledFeatures, tempArray, actualEnabledFeatures.Length);
-                    actualEnabledFeatures = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[actualEnabledFeatures.Length + 1];
+                    actualEnabledFeatures = new Com.HP.HPXML.DD.IPVersionSupport[actualEnabledFeatures.Length + 1];
                     System.Array.Copy(tempArray, actualEnabledFeatures, tempArray.Length);
                     actualEnabledFeatures.SetValue(feature, actualEnabledFeatures.Length - 1);
                 }
             }
             return actualEnabledFeatures;
         }
-        private bool IsAddedEnabledIpVersionRemoved(Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport feature)
+        private bool IsAddedEnabledIpVersionRemoved(Com.HP.HPXML.DD.IPVersionSupport feature)
         {
             if (_removedEnabledIpVersions == null)
             {
                 return false;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport removedFeature in _removedEnabledIpVersions)
+            foreach (Com.HP.HPXML.DD.IPVersionSupport removedFeature in _removedEnabledIpVersions)
             {
                 if (removedFeature == feature)
                 {
@@ -749,15 +749,15 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// <summary>
         /// Returns false without changes when the IP version is already in the added list.
         /// </summary>
-        protected bool AddEnabledIpVersion(Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport ipVersion)
+        protected bool AddEnabledIpVersion(Com.HP.HPXML.DD.IPVersionSupport ipVersion)
         {
             if (_addedEnabledIpVersions == null)
             {
-                _addedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[1];
+                _addedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[1];
                 _addedEnabledIpVersions.SetValue(ipVersion, 0);
                 return true;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport existingFeature in _addedEnabledIpVersions)
+            foreach (Com.HP.HPXML.DD.IPVersionSupport existingFeature in _addedEnabledIpVersions)
             {
                 if (existingFeature == ipVersion)
                 {
@@ -766,26 +766,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
 
             //Make of copy of the array and clear it out
-            Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_addedEnabledIpVersions.Length];
+            Com.HP.HPXML.DD.IPVersionSupport[] temp = new Com.HP.HPXML.DD.IPVersionSupport[_addedEnabledIpVersions.Length];
             System.Array.Copy(_addedEnabledIpVersions, temp, _addedEnabledIpVersions.Length);
 
             //Relocate the array into a new array one size bigger
-            _addedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_addedEnabledIpVersions.Length + 1];
+            _addedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[_addedEnabledIpVersions.Length + 1];
             System.Array.Copy(temp, _addedEnabledIpVersions, temp.Length);
 
             //add the feature at the end
             _addedEnabledIpVersions.SetValue(ipVersion, _addedEnabledIpVersions.Length - 1);
             return true;
         }
-        protected bool RemoveEnabledIpVersion(Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport ipVersion)
+        protected bool RemoveEnabledIpVersion(Com.HP.HPXML.DD.IPVersionSupport ipVersion)
         {
             if (_removedEnabledIpVersions == null)
             {
-                _removedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[1];
+                _removedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[1];
                 _removedEnabledIpVersions.SetValue(ipVersion, 0);
                 return true;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport existingFeature in _removedEnabledIpVersions)
+            foreach (Com.HP.HPXML.DD.IPVersionSupport existingFeature in _removedEnabledIpVersions)
             {
                 if (existingFeature == ipVersion)
                 {
@@ -793,11 +793,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 }
             }
             //Make of copy of the array and clear it out
-            Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_removedEnabledIpVersions.Length];
+            Com.HP.HPXML.DD.IPVersionSupport[] temp = new Com.HP.HPXML.DD.IPVersionSupport[_removedEnabledIpVersions.Length];
             System.Array.Copy(_removedEnabledIpVersions, temp, _removedEnabledIpVersions.Length);
 
             //Relocate the array into a new array one size bigger
-            _removedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_removedEnabledIpVersions.Length + 1];
+            _removedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[_removedEnabledIpVersions.Length + 1];
             System.Array.Copy(temp, _removedEnabledIpVersions, temp.Length);
 
             //add the feature at the end
@@ -808,7 +808,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// A null input is ignored. The first call copies the input, and later calls append only
         /// the versions not yet present.
         /// </summary>
-        protected void SetEnabledIpVersions(Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] ipVersions)
+        protected void SetEnabledIpVersions(Com.HP.HPXML.DD.IPVersionSupport[] ipVersions)
         {
             if (ipVersions == null)
             {
@@ -816,21 +816,21 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             if (_addedEnabledIpVersions == null)
             {
-                _addedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[ipVersions.Length];
+                _addedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[ipVersions.Length];
                 System.Array.Copy(ipVersions, _addedEnabledIpVersions, ipVersions.Length);
                 return;
             }
-            foreach (Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport feature in ipVersions)
+            foreach (Com.HP.HPXML.DD.IPVersionSupport feature in ipVersions)
             {
                 int i = System.Array.IndexOf(_addedEnabledIpVersions, feature);
                 if (i < 0)
                 {
                     //Make of copy of the array and clear it out
-                    Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[] temp = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_addedEnabledIpVersions.Length];
+                    Com.HP.HPXML.DD.IPVersionSupport[] temp = new Com.HP.HPXML.DD.IPVersionSupport[_addedEnabledIpVersions.Length];
                     System.Array.Copy(_addedEnabledIpVersions, temp, _addedEnabledIpVersions.Length);
 
                     //Relocate the array into a new array one size bigger
-                    _addedEnabledIpVersions = new Com.HP.HPXML.DD.LEDMObjects.Network.IPVersionSupport[_addedEnabledIpVersions.Length + 1];
+                    _addedEnabledIpVersions = new Com.HP.HPXML.DD.IPVersionSupport[_addedEnabledIpVersions.Length + 1];
                     System.Array.Copy(temp, _addedEnabledIpVersions, temp.Length);
 
                     //add the feature at the end

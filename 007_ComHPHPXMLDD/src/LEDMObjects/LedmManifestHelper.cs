@@ -110,7 +110,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             // strings.
             if (m_manifest.ResourceMap.ResourceLink != null 
                 && m_manifest.ResourceMap.ResourceLink.BaseSpecified 
-                && m_manifest.ResourceMap.ResourceLink.Base == LinkBaseType.Uri)
+                && m_manifest.ResourceMap.ResourceLink.Base == Base.Uri)
             {
                 if (m_manifest.ResourceMap.ResourceLink.ResourceURI == null
                     || m_manifest.ResourceMap.ResourceLink.ResourceURI.Equals(string.Empty))

@@ -244,3 +244,41 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Interfaces
         }
     }
 }
+
+namespace Com.HP.HPXML.DD.LEDMObjects.Interfaces
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/resourcemap/2009/01/27")]
+    [System.Xml.Serialization.XmlRootAttribute("ResourceMap", Namespace="http://www.hp.com/schemas/imaging/con/ledm/resourcemap/2009/01/27", IsNullable=false)]
+    public partial class ResourceMap {
+        
+        private ResourceLink resourceLinkField;
+        
+        private ResourceNode[] resourceNodeField;
+        
+        /// <remarks/>
+        public ResourceLink ResourceLink {
+            get {
+                return this.resourceLinkField;
+            }
+            set {
+                this.resourceLinkField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ResourceNode")]
+        public ResourceNode[] ResourceNode {
+            get {
+                return this.resourceNodeField;
+            }
+            set {
+                this.resourceNodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Com.HP.HPXML.DD {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://schemas.vendor.example/imaging/con/dictionaries/1.0/", IsNullable=false)]
+    public enum ApplicationSupport {
+        
+        /// <remarks/>
+        AutoIP,
+        
+        /// <remarks/>
+        BOOTP,
+        
+        /// <remarks/>
+        Bonjour,
+        
+        /// <remarks/>
+        DHCPv4,
+        
+        /// <remarks/>
+        DHCPv6,
+        
+        /// <remarks/>
+        LLMNR,
+        
+        /// <remarks/>
+        LPD,
+        
+        /// <remarks/>
+        MDNS,
+        
+        /// <remarks/>
+        SLP,
+        
+        /// <remarks/>
+        SNMP,
+        
+        /// <remarks/>
+        wsDiscovery,
+        
+        /// <remarks/>
+        wsPrint,
+        
+        /// <remarks/>
+        wsScan,
+    }
+}
