@@ -19,17 +19,23 @@ namespace RALNELIA
         }
 
         /// <summary>
-        /// Future studies are asked about only when the user agreed to take part in them.
+        /// Future studies are asked about only when the user agreed to take part in them. As in
+        /// QuestionsPage1, the next window exists before this one closes, so the application never
+        /// runs out of windows (and shuts down) in between.
         /// </summary>
         private void FinishButton_Click(object sender, RoutedEventArgs e)
         {
             App.notifyTransmission = (bool)this.ThanksNotifyCheckbox.IsChecked;
             App.futureParticipate = (bool)this.ThanksParticipateCheckbox.IsChecked;
-            this.Close();
             if (App.futureParticipate)
             {
                 FutureStudies futureDialog = new FutureStudies();
+                this.Close();
                 futureDialog.ShowDialog();
+            }
+            else
+            {
+                this.Close();
             }
         }
     }
