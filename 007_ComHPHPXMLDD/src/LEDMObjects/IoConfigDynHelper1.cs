@@ -1,5 +1,8 @@
 using System;
 using Com.HP.HPXML.DD.LEDMObjects.IOConfig;
+using IOAdaptorConfig1 = Com.HP.HPXML.DD.IOAdaptorConfig;
+using ApplicationConfig1 = Com.HP.HPXML.DD.ApplicationConfig;
+using NetworkAdaptorConfig1 = Com.HP.HPXML.DD.NetworkAdaptorConfig;
 
 namespace Com.HP.HPXML.DD.LEDMObjects
 {

@@ -1,5 +1,5 @@
 using System.Collections;
-using Com.HP.HPXML.DD.LEDMObjects.FaxActivityLog;
+using Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxActivityLog;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.LEDMObjects.Capabilities;
 

@@ -1,7 +1,7 @@
 using System;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.LEDMObjects.Capabilities;
-using Com.HP.HPXML.DD.LEDMObjects.FaxPhoneBook;
+using Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook;
 
 namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook
 {

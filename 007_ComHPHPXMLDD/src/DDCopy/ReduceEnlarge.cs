@@ -1,0 +1,20 @@
+namespace Com.HP.HPXML.DD.DDCopy {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/cpcfgdyn/2008/05/05")]
+    public enum ReduceEnlarge {
+        
+        /// <remarks/>
+        actualSize,
+        
+        /// <remarks/>
+        fitToPage,
+        
+        /// <remarks/>
+        custom,
+    }
+}

@@ -1,0 +1,20 @@
+namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/faxconfigdyn/2009/03/03")]
+    public enum AudioVolume {
+        
+        /// <remarks/>
+        off,
+        
+        /// <remarks/>
+        low,
+        
+        /// <remarks/>
+        high,
+    }
+}

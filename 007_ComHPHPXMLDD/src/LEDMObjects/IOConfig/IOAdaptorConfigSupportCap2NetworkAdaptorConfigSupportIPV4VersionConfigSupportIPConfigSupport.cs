@@ -1,0 +1,109 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigcap/2009/03/17")]
+    public partial class IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupport {
+        
+        private IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportAddressExpirationLeaseTimeSupport addressExpirationLeaseTimeSupportField;
+        
+        private IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDHCPConfigSupport dHCPConfigSupportField;
+        
+        private UIAttributeString defaultGatewayField;
+        
+        private UIAttributeString domainNameField;
+        
+        private IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDomainNameConfigSupport domainNameConfigSupportField;
+        
+        private UIAttributeString subnetMaskField;
+        
+        private IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportWINSServerConfigSupport wINSServerConfigSupportField;
+        
+        private UIAttributeString wINSServerNameField;
+        
+        /// <remarks/>
+        public IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportAddressExpirationLeaseTimeSupport AddressExpirationLeaseTimeSupport {
+            get {
+                return this.addressExpirationLeaseTimeSupportField;
+            }
+            set {
+                this.addressExpirationLeaseTimeSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDHCPConfigSupport DHCPConfigSupport {
+            get {
+                return this.dHCPConfigSupportField;
+            }
+            set {
+                this.dHCPConfigSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UIAttributeString DefaultGateway {
+            get {
+                return this.defaultGatewayField;
+            }
+            set {
+                this.defaultGatewayField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UIAttributeString DomainName {
+            get {
+                return this.domainNameField;
+            }
+            set {
+                this.domainNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDomainNameConfigSupport DomainNameConfigSupport {
+            get {
+                return this.domainNameConfigSupportField;
+            }
+            set {
+                this.domainNameConfigSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UIAttributeString SubnetMask {
+            get {
+                return this.subnetMaskField;
+            }
+            set {
+                this.subnetMaskField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportWINSServerConfigSupport WINSServerConfigSupport {
+            get {
+                return this.wINSServerConfigSupportField;
+            }
+            set {
+                this.wINSServerConfigSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UIAttributeString WINSServerName {
+            get {
+                return this.wINSServerNameField;
+            }
+            set {
+                this.wINSServerNameField = value;
+            }
+        }
+    }
+}

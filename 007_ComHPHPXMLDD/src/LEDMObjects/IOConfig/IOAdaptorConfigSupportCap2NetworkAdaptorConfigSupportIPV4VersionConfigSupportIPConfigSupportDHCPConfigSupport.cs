@@ -1,0 +1,37 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigcap/2009/03/17")]
+    public partial class IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDHCPConfigSupport {
+        
+        private IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDHCPConfigSupportDHCPLeaseLifeTimeSupport dHCPLeaseLifeTimeSupportField;
+        
+        private UIAttributeString dHCPServerIPAddressField;
+        
+        /// <remarks/>
+        public IOAdaptorConfigSupportCap2NetworkAdaptorConfigSupportIPV4VersionConfigSupportIPConfigSupportDHCPConfigSupportDHCPLeaseLifeTimeSupport DHCPLeaseLifeTimeSupport {
+            get {
+                return this.dHCPLeaseLifeTimeSupportField;
+            }
+            set {
+                this.dHCPLeaseLifeTimeSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UIAttributeString DHCPServerIPAddress {
+            get {
+                return this.dHCPServerIPAddressField;
+            }
+            set {
+                this.dHCPServerIPAddressField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigcap/2007/11/15")]
+    public partial class IOConfigCapHostDomainNameSettingsCap {
+        
+        private Com.HP.HPXML.DD.LEDMObjects.Media.ClearableUrl clearableUrlField;
+        
+        /// <remarks/>
+        public Com.HP.HPXML.DD.LEDMObjects.Media.ClearableUrl ClearableUrl {
+            get {
+                return this.clearableUrlField;
+            }
+            set {
+                this.clearableUrlField = value;
+            }
+        }
+    }
+}

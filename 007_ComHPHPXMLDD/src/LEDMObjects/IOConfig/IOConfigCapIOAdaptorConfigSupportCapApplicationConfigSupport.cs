@@ -1,0 +1,37 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigcap/2007/11/15")]
+    public partial class IOConfigCapIOAdaptorConfigSupportCapApplicationConfigSupport {
+        
+        private IOConfigCapIOAdaptorConfigSupportCapApplicationConfigSupportBonjourConfigSupport bonjourConfigSupportField;
+        
+        private IOConfigCapIOAdaptorConfigSupportCapApplicationConfigSupportSNMPConfigSupport sNMPConfigSupportField;
+        
+        /// <remarks/>
+        public IOConfigCapIOAdaptorConfigSupportCapApplicationConfigSupportBonjourConfigSupport BonjourConfigSupport {
+            get {
+                return this.bonjourConfigSupportField;
+            }
+            set {
+                this.bonjourConfigSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public IOConfigCapIOAdaptorConfigSupportCapApplicationConfigSupportSNMPConfigSupport SNMPConfigSupport {
+            get {
+                return this.sNMPConfigSupportField;
+            }
+            set {
+                this.sNMPConfigSupportField = value;
+            }
+        }
+    }
+}

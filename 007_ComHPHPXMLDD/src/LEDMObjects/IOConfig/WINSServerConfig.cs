@@ -1,0 +1,38 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigdyn/2007/11/1")]
+    public partial class WINSServerConfig {
+        
+        private ConfigMethod[] configMethodField;
+        
+        private string configurationServerField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConfigMethod")]
+        public ConfigMethod[] ConfigMethod {
+            get {
+                return this.configMethodField;
+            }
+            set {
+                this.configMethodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ConfigurationServer {
+            get {
+                return this.configurationServerField;
+            }
+            set {
+                this.configurationServerField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/manufacturingconfig/2008/01/18")]
+    public partial class PrintInputStatus {
+        
+        private InputBin inputBinField;
+        
+        private PrintInputStatusInputStatus inputStatusField;
+        
+        /// <remarks/>
+        public InputBin InputBin {
+            get {
+                return this.inputBinField;
+            }
+            set {
+                this.inputBinField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PrintInputStatusInputStatus InputStatus {
+            get {
+                return this.inputStatusField;
+            }
+            set {
+                this.inputStatusField = value;
+            }
+        }
+    }
+}

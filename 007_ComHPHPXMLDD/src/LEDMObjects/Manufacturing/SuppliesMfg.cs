@@ -1,0 +1,37 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/manufacturingconfig/2008/01/18")]
+    public partial class SuppliesMfg {
+        
+        private AvgPagePixelCount avgPagePixelCountField;
+        
+        private AvgPageYield avgPageYieldField;
+        
+        /// <remarks/>
+        public AvgPagePixelCount AvgPagePixelCount {
+            get {
+                return this.avgPagePixelCountField;
+            }
+            set {
+                this.avgPagePixelCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AvgPageYield AvgPageYield {
+            get {
+                return this.avgPageYieldField;
+            }
+            set {
+                this.avgPageYieldField = value;
+            }
+        }
+    }
+}

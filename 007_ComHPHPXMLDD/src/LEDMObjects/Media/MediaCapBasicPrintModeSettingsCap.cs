@@ -1,0 +1,38 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.Media {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/mediacap/2007/12/13")]
+    public partial class MediaCapBasicPrintModeSettingsCap {
+        
+        private BasicPrintModeSettingsSupport[] basicPrintModeSettingsSupportField;
+        
+        private ClearableUrl clearableUrlField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("BasicPrintModeSettingsSupport")]
+        public BasicPrintModeSettingsSupport[] BasicPrintModeSettingsSupport {
+            get {
+                return this.basicPrintModeSettingsSupportField;
+            }
+            set {
+                this.basicPrintModeSettingsSupportField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ClearableUrl ClearableUrl {
+            get {
+                return this.clearableUrlField;
+            }
+            set {
+                this.clearableUrlField = value;
+            }
+        }
+    }
+}
