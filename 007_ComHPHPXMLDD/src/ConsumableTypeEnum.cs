@@ -1,0 +1,21 @@
+namespace Com.HP.HPXML.DD {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum ConsumableTypeEnum {
+        
+        /// <remarks/>
+        toner,
+        
+        /// <remarks/>
+        ink,
+        
+        /// <remarks/>
+        imageDrum,
+        
+        /// <remarks/>
+        printhead,
+    }
+}

@@ -1,0 +1,18 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.Eventing {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/events/2007/09/16")]
+    public enum UnqualifiedCategory {
+        
+        /// <remarks/>
+        AlertTable,
+        
+        /// <remarks/>
+        JobList,
+        
+        /// <remarks/>
+        ProductStatus,
+    }
+}

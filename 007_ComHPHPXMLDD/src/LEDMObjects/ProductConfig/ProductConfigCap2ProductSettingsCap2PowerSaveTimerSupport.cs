@@ -1,0 +1,24 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2009/03/16")]
+    public class ProductConfigCap2ProductSettingsCap2PowerSaveTimerSupport {
+        
+        private string[] powerSaveTimeoutField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PowerSaveTimeout")]
+        public string[] PowerSaveTimeout {
+            get {
+                return this.powerSaveTimeoutField;
+            }
+            set {
+                this.powerSaveTimeoutField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2007/11/05")]
+    public class ProductConfigCapProductSettingsCapDuplexBindingOptionSupport {
+        
+        private ImageEdgeBinding[] duplexBindingOptionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DuplexBindingOption")]
+        public ImageEdgeBinding[] DuplexBindingOption {
+            get {
+                return this.duplexBindingOptionField;
+            }
+            set {
+                this.duplexBindingOptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productstatusdyn/2007/10/31")]
+    public enum StatusCategory {
+        
+        /// <remarks/>
+        ready,
+        
+        /// <remarks/>
+        processing,
+        
+        /// <remarks/>
+        inPowerSave,
+        
+        /// <remarks/>
+        initializing,
+        
+        /// <remarks/>
+        jam,
+        
+        /// <remarks/>
+        closeDoorOrCover,
+        
+        /// <remarks/>
+        trayEmpty,
+        
+        /// <remarks/>
+        cartridgeLow,
+        
+        /// <remarks/>
+        error,
+    }
+}
