@@ -59,7 +59,7 @@ namespace Tests.PlatformExtension
         }
 
         [Fact]
-        public void TooltipWidthIsSentOnlyWhenItChanges()
+        public void TooltipGoesToTheHostWithNullTextSentEmptyAtTheDefaultWidth()
         {
             WindowEvents.SetToolTipText("tip", 300);
             Assert.Equal("tip", this.Host.TooltipText);
