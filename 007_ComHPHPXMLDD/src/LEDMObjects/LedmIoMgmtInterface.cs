@@ -506,7 +506,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 {
                     results.IPv6Network = new IPv6Network();
                     results.IPv6Network.IPv6Specified = true;
-                    results.IPv6Network.IPv6 = hpLedmIoConfigDyn.Ipv6Enabled ? EnableDisable.enable: EnableDisable.disable; 
+                    results.IPv6Network.IPv6 = hpLedmIoConfigDyn.Ipv6Enabled ? EnableDisable.enabled: EnableDisable.disabled; 
                     results.IPv6Network.PreferredIPAddress = hpLedmIoConfigDyn.Ipv6PreferredIpAddress;
                 }
 
@@ -514,7 +514,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 {
                     results.IPv4Network = new IPv4Network();
                     results.IPv4Network.IPv4Specified = true;
-                    results.IPv4Network.IPv4 = hpLedmIoConfigDyn.Ipv4Enabled ? EnableDisable.enable: EnableDisable.disable; 
+                    results.IPv4Network.IPv4 = hpLedmIoConfigDyn.Ipv4Enabled ? EnableDisable.enabled: EnableDisable.disabled; 
                     results.IPv4Network.IPAddress = hpLedmIoConfigDyn.Ipv4Address;
                     results.IPv4Network.DefaultGateway = hpLedmIoConfigDyn.Ipv4DefaultGateway;
                     results.IPv4Network.DNSServerIPAddress = hpLedmIoConfigDyn.Ipv4DomainNameConfigurationServer;
