@@ -228,7 +228,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 			}
 		}
 		
-		public ProductConfig.EngineCalibrationTimer[] EngineCalibrationTimerSupport
+		public EngineCalibrationTimer[] EngineCalibrationTimerSupport
 		{
 			get {
 				return _configTreeObj.EngineCalibrationTimerSupport;
@@ -331,7 +331,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 			}
 		}
 		
-		public ProductConfig.DigitalStorageTypeEnum[] StorageTypeSupport {
+		public DigitalStorageTypeEnum[] StorageTypeSupport {
 			get {
 				return _configTreeObj.StorageTypeSupport;
 			}

@@ -95,7 +95,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 // The device XML is taken as UTF-8 bytes, the same form the byte[] constructor
                 // receives.
                 byte[] arrByteTextXML =
-                    Encoding.UTF8.GetBytes(body.ToCharArray());
+                    System.Text.Encoding.UTF8.GetBytes(body.ToCharArray());
 
                 DeserializeXmlIntoObject(arrByteTextXML, TreeTypeVersion.TreeType);
 

@@ -6,7 +6,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2009/03/16")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2009/03/16", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("ProductConfigCap", Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2009/03/16", IsNullable=false)]
     public class ProductConfigCap2 : ProductConfigCap {
         
         private ProductConfigCap2ProductInformationCap2 productInformationCap2Field;

@@ -11,6 +11,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig {
         private ProductPkgSupportType valueField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
         public ProductPkgSupportType Value {
             get {
                 return this.valueField;

@@ -11,6 +11,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductUsage {
         private int valueField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
             get {
                 return this.valueField;

@@ -11,6 +11,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductUsage {
         private string valueField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
             get {
                 return this.valueField;

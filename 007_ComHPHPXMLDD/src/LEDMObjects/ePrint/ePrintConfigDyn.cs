@@ -6,6 +6,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ePrint {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/eprint/2010/04/30")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/eprint/2010/04/30", IsNullable=false)]
     public class ePrintConfigDyn {
         
         private AllowedServices allowedServicesField;

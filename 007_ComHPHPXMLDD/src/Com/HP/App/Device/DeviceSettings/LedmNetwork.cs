@@ -153,7 +153,7 @@ namespace Com.HP.App.Device.DeviceSettings
                     }
                     if (ledmAdapter.HardwareConfig.PowerSpecified)
                     {
-                        networkAdapter.Power = (OnOff)Enum.Parse(typeof(OnOff), ledmAdapter.HardwareConfig.Power.ToString());
+                        networkAdapter.Power = (OnOff)Enum.Parse(typeof(OnOff), ledmAdapter.HardwareConfig.Power.ToString(), true);
                     }
                     if (ledmAdapter.HardwareConfig.SpeedDuplexNegotiationModeSpecified)
                     {

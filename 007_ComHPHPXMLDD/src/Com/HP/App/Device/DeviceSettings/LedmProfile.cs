@@ -296,7 +296,7 @@ namespace Com.HP.App.Device.DeviceSettings
                         {
                             this.AdapterProfile.WifiProfile.PowerSave =
                                 (OnOff)Enum.Parse(typeof(OnOff),
-                                    wifiProfile.PowerSave.ToString());
+                                    wifiProfile.PowerSave.ToString(), true);
                         }
 
                         if (wifiProfile.RadioEnabledFeatures != null)
@@ -378,6 +378,8 @@ namespace Com.HP.App.Device.DeviceSettings
 
                         if (eth != null)
                         {
+                            this.AdapterProfile.EthProfile = new AdapterProfileEthProfile();
+
                             if (eth.AutomaticCrossOverModeSpecified)
                             {
                                 this.AdapterProfile.EthProfile.AutomaticCrossOverMode =

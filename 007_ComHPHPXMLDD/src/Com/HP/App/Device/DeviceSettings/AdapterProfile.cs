@@ -1,0 +1,9 @@
+namespace Com.HP.App.Device.DeviceSettings
+{
+    public class AdapterProfile
+    {
+        public AdapterProfileEthProfile EthProfile { get; set; }
+
+        public WifiProfile WifiProfile { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Com.HP.App.Device.DeviceSettings
+{
+    public enum ChannelWidth
+    {
+        ht20,
+        ht40,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Com.HP.App.Device.DeviceSettings
+{
+    public enum Compatibility
+    {
+        b,
+        bg,
+        bgn,
+    }
+}

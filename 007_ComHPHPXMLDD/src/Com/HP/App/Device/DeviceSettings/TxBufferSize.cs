@@ -1,0 +1,9 @@
+namespace Com.HP.App.Device.DeviceSettings
+{
+    public enum TxBufferSize
+    {
+        small,
+        medium,
+        large,
+    }
+}

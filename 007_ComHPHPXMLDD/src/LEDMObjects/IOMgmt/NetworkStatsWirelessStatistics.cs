@@ -1,0 +1,23 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.IOMgmt {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.hp.com/schemas/imaging/con/ledm/iomgmt/2008/11/30")]
+    public class NetworkStatsWirelessStatistics {
+        
+        private long downlinkCountField;
+        
+        /// <remarks/>
+        public long DownlinkCount {
+            get {
+                return this.downlinkCountField;
+            }
+            set {
+                this.downlinkCountField = value;
+            }
+        }
+    }
+}
