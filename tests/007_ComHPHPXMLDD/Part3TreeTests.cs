@@ -1,0 +1,177 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Com.HP.App.Device;
+using Com.HP.App.Device.HPHTTPProxy;
+using Com.HP.App.HPTools.LogTools;
+using Com.HP.HPXML.DD.LEDMObjects;
+using LedmPrinter;
+using Xunit;
+
+namespace Tests.ComHPHPXMLDD
+{
+    /// <summary>
+    /// Two printer stand-ins (password "secret" for writes, fresh stores): the current one serves
+    /// stubs/printer/ledm, the older one ledm/older, whose discovery tree names the first versions
+    /// of the trees that come in two.
+    /// </summary>
+    public sealed class Part3Printers : IDisposable
+    {
+        private readonly LedmServer current, older;
+
+        public Part3Printers()
+        {
+            string ledm = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ledm");
+            current = new LedmServer(FreePort(), ledm, null, "secret");
+            older = new LedmServer(FreePort(), Path.Combine(ledm, "older"), null, "secret");
+        }
+
+        public HPLEDMDevice Current { get { return new HPLEDMDevice(new HPLogger(), "127.0.0.1:" + current.Port); } }
+
+        public HPLEDMDevice Older { get { return new HPLEDMDevice(new HPLogger(), "127.0.0.1:" + older.Port); } }
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            current.Dispose();
+            older.Dispose();
+        }
+    }
+
+    public class Part3TreeTests : IClassFixture<Part3Printers>
+    {
+        private static readonly Type[] TwoVersions =
+        {
+            typeof(hpLedmMediaCap), typeof(hpLedmMediaDyn), typeof(hpLedmMediaHandlingCap), typeof(hpLedmPrintConfigCap),
+            typeof(hpLedmPrintConfigDyn), typeof(hpLedmIoConfigCap), typeof(hpLedmIoConfigDyn),
+        };
+
+        private static readonly Type[] OneVersion =
+        {
+            typeof(hpLedmMediaHandlingDyn), typeof(hpLedmCopyConfigDyn),
+            typeof(hpLedmFaxConfigDyn), typeof(hpLedmFaxBlockListCap), typeof(hpLedmFaxBlockListDyn), typeof(hpLedmFaxPhoneBookDyn),
+            typeof(hpLedmFaxUploadDyn), typeof(hpLedmFaxActivityLogCap), typeof(hpLedmFaxActivityLogDyn),
+        };
+
+        private readonly Part3Printers printers;
+
+        public Part3TreeTests(Part3Printers printers)
+        {
+            this.printers = printers;
+        }
+
+        private static LowEndDataModel Read(HPLEDMDevice device, Type tree)
+        {
+            try
+            {
+                return (LowEndDataModel)typeof(HPLEDMDevice).GetMethod("GetLedmTreeObject").MakeGenericMethod(tree).Invoke(device, null);
+            }
+            catch (System.Reflection.TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        private static void Write(HPLEDMDevice device, LowEndDataModel tree)
+        {
+            string uri = device.GetLedmTreeObject<hpLedmDiscoveryTree>().GetTreeUri(tree.GetType().Name);
+            var request = new HttpRequest(uri, tree.ExtractXmlData(), HttpRequest.MethodFilter.METHOD_PUT);
+            request.AddHeader("Content-Type", "text/xml");
+            request.Password = "secret";
+            Assert.Equal("200", device.HttpPutRequest(request).ResponseCode);
+        }
+
+        /// <summary>
+        /// Each tree is read in the version its printer's discovery tree names; each settings tree
+        /// (Dyn) is written back and reads back the same. Capability trees and the fax log are read-only. The
+        /// manufacturing tree has one version and its wrapper chooses none.
+        /// </summary>
+        [Fact]
+        public void EachTreeIsReadInTheListedVersionAndSettingsTreesAreWrittenBack()
+        {
+            var cases = TwoVersions.Select(t => Tuple.Create(printers.Current, t, LowEndDataModel.LEDMVersion.V2))
+                .Concat(TwoVersions.Select(t => Tuple.Create(printers.Older, t, LowEndDataModel.LEDMVersion.V1)))
+                .Concat(OneVersion.Select(t => Tuple.Create(printers.Current, t, LowEndDataModel.LEDMVersion.V1)));
+            foreach (var c in cases)
+            {
+                LowEndDataModel tree = Read(c.Item1, c.Item2);
+                Assert.True(tree.Supported, c.Item2.Name);
+                Assert.True(c.Item3 == tree.Version, c.Item2.Name + " " + tree.Version);
+                if (c.Item2.Name.EndsWith("Cap") || c.Item2 == typeof(hpLedmFaxActivityLogDyn))
+                {
+                    continue;
+                }
+                string xml = tree.ExtractXmlData();
+                Write(c.Item1, tree);
+                Assert.Equal(xml, Read(c.Item1, c.Item2).ExtractXmlData());
+            }
+            var manufacturing = printers.Current.GetLedmTreeObject<hpLedmManufacturingConfigDyn>();
+            Assert.True(manufacturing.ClearAllCountersSupported);
+            string mxml = manufacturing.ExtractXmlData();
+            Write(printers.Current, manufacturing);
+            Assert.Equal(mxml, printers.Current.GetLedmTreeObject<hpLedmManufacturingConfigDyn>().ExtractXmlData());
+        }
+
+        /// <summary>
+        /// The first IO config tree keeps network services in its list of enabled applications,
+        /// which a write replaces by the services switched on (so one not switched on again is
+        /// dropped); the second keeps one enabled/disabled switch per service.
+        /// </summary>
+        [Fact]
+        public void IoConfigServicesAreSwitchedInTheListOrTheSwitchOfTheirVersion()
+        {
+            foreach (HPLEDMDevice device in new[] { printers.Older, printers.Current })
+            {
+                var io = device.GetLedmTreeObject<hpLedmIoConfigDyn>();
+                bool v1 = io.Version == LowEndDataModel.LEDMVersion.V1;
+                Assert.True(io.BonjourEnabled && io.SnmpEnabled && io.Dhcpv4Enabled);
+                Assert.Equal(v1, io.LpdEnabled);
+                io.BonjourEnabled = false;
+                io.SnmpEnabled = true;
+                io.LpdEnabled = true;
+                Assert.Equal(!v1, io.ExtractXmlData().Contains(">disabled</Bonjour>"));
+                Write(device, io);
+                var back = device.GetLedmTreeObject<hpLedmIoConfigDyn>();
+                Assert.False(back.BonjourEnabled);
+                Assert.True(back.SnmpEnabled && back.LpdEnabled);
+                Assert.Equal(!v1, back.Dhcpv4Enabled);
+            }
+        }
+
+        /// <summary>
+        /// The first media tree keeps print-mode optimisations as enabled features and the second as
+        /// switches; the second has no registration optimisation, so that reads false and is not set.
+        /// </summary>
+        [Fact]
+        public void MediaOptimisationsFollowTheRulesOfTheirVersion()
+        {
+            foreach (HPLEDMDevice device in new[] { printers.Older, printers.Current })
+            {
+                bool v1 = device.GetLedmTreeObject<hpLedmMediaCap>().Version == LowEndDataModel.LEDMVersion.V1;
+                var cap = device.GetLedmTreeObject<hpLedmMediaCap>();
+                Assert.True(cap.EnvelopeWrinkleReductionSupported);
+                Assert.Equal(v1, cap.RegistrationOptimizeSupported);
+
+                var media = device.GetLedmTreeObject<hpLedmMediaDyn>();
+                Assert.True(media.EnvelopeWrinkleReductionEnabled);
+                Assert.Equal(v1, media.RegistrationOptimizeEnabled);
+                media.EnvelopeWrinkleReductionEnabled = false;
+                media.RegistrationOptimizeEnabled = true;
+                Write(device, media);
+                var back = device.GetLedmTreeObject<hpLedmMediaDyn>();
+                Assert.False(back.EnvelopeWrinkleReductionEnabled);
+                Assert.Equal(v1, back.RegistrationOptimizeEnabled);
+            }
+        }
+    }
+}
