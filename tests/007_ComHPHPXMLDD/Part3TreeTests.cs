@@ -149,6 +149,22 @@ namespace Tests.ComHPHPXMLDD
         }
 
         /// <summary>
+        /// The first IO capability tree lists the supported services; the second has one support
+        /// element per service, and no mDNS.
+        /// </summary>
+        [Fact]
+        public void IoCapabilitiesComeFromTheListOrTheSupportElementsOfTheirVersion()
+        {
+            foreach (HPLEDMDevice device in new[] { printers.Older, printers.Current })
+            {
+                var cap = device.GetLedmTreeObject<hpLedmIoConfigCap>();
+                Assert.True(cap.BonjourSupported && cap.LPDSupported);
+                Assert.False(cap.SLPSupported);
+                Assert.Equal(cap.Version == LowEndDataModel.LEDMVersion.V1, cap.MDNSSupported);
+            }
+        }
+
+        /// <summary>
         /// The first media tree keeps print-mode optimisations as enabled features and the second as
         /// switches; the second has no registration optimisation, so that reads false and is not set.
         /// </summary>
