@@ -165,8 +165,10 @@ namespace Tests.ComHPHPXMLDD
         }
 
         /// <summary>
-        /// The first media tree keeps print-mode optimisations as enabled features and the second as
-        /// switches; the second has no registration optimisation, so that reads false and is not set.
+        /// The trays' names and capacities sit on the tray in the first media handling tree and in
+        /// support elements in the second. The first media tree keeps print-mode optimisations as
+        /// enabled features and the second as switches; the second has no registration
+        /// optimisation, so that reads false and is not set.
         /// </summary>
         [Fact]
         public void MediaOptimisationsFollowTheRulesOfTheirVersion()
@@ -174,6 +176,9 @@ namespace Tests.ComHPHPXMLDD
             foreach (HPLEDMDevice device in new[] { printers.Older, printers.Current })
             {
                 bool v1 = device.GetLedmTreeObject<hpLedmMediaCap>().Version == LowEndDataModel.LEDMVersion.V1;
+                var trays = device.GetLedmTreeObject<hpLedmMediaHandlingCap>();
+                Assert.Equal(new[] { "Tray2" }, trays.GetInputTrayNames());
+                Assert.Equal("250", trays.GetMaxCapacity("Tray2"));
                 var cap = device.GetLedmTreeObject<hpLedmMediaCap>();
                 Assert.True(cap.EnvelopeWrinkleReductionSupported);
                 Assert.Equal(v1, cap.RegistrationOptimizeSupported);
