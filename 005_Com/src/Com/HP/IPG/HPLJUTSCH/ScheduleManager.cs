@@ -12,6 +12,7 @@ using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPTools;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.HPLJUsageData;
+using Com.HP.App.BraraTia;
 
 using Com.HP.IPG.HPLJUTBES;
 
