@@ -1,0 +1,7 @@
+namespace Contracts.Messages
+{
+    public enum Activity
+    {
+        GoToWebSite
+    }
+}

@@ -1,0 +1,11 @@
+namespace Contracts.Messages
+{
+    public enum State
+    {
+        Loaded,
+        SaveProgress,
+        SaveFinished,
+        Error,
+        Ready
+    }
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Caliburn.Micro;
+using Caliburn.Micro.Recipes.Filters.Framework;
+using Com.HP.App.Device;
+using Com.HP.App.Device.Communication;
+using Com.HP.App.Device.DeviceSearch;
+using Com.HP.App.Device.HPHTTPProxy;
+using HP.UIShell.Localization;
+using HP.UIShell.Resources.Languages;
+using HP.UIShell.Utility;
+using Xunit;
+
+namespace Tests.HPUIShell
+{
+    // 004 is a WPF program; these run the classes of it that touch no WPF type.
+    public class UtilityTests
+    {
+        private class Reader : IInstallConfigReader
+        {
+            public string File;
+            public string InstallConfigFileName { get { return File; } }
+            public string GetConfigFile() { return File; }
+            public void SetInstallConfigFilename() { }
+        }
+
+        private class Printer : IHPDevice
+        {
+            public bool IsDirectPrintEnabled { get; set; }
+            public string Password;
+            public string DevicePassword { set { Password = value; } }
+            public bool Applied;
+            public bool UseSecureConnection { get; set; }
+            public HttpResponse HttpGetRequest(HttpRequest request) { throw new NotSupportedException(); }
+            public HttpResponse HttpPutRequest(HttpRequest request) { throw new NotSupportedException(); }
+            public HttpResponse HttpPostRequest(HttpRequest request) { throw new NotSupportedException(); }
+            public HttpResponse HttpDeleteRequest(HttpRequest request) { throw new NotSupportedException(); }
+
+            public void ApplySettings()
+            {
+                if (Password != "secret") throw new HttpCommunicationException(new HttpResponse("401", "Unauthorized", new byte[0]));
+                Applied = true;
+            }
+        }
+
+        private class Devices : ILocalDevices
+        {
+            public Printer Printer = new Printer { IsDirectPrintEnabled = true };
+            public string AskedFor;
+            public IHPDevice GetDevice(string printerName) { AskedFor = printerName; return Printer; }
+        }
+
+        private static HP.UIShell.Utility.Utility Make(Reader reader, Devices devices)
+        {
+            return new HP.UIShell.Utility.Utility(LogManager.GetLog(typeof(UtilityTests)), reader, devices);
+        }
+
+        [Fact]
+        public void CommandLineGivesTheOptionsAfterADashOrSlashUpToTheFirstEquals()
+        {
+            var args = Make(new Reader(), new Devices()).ParseCmdLine(new[] { @"C:\P\HPUIShell.exe", "/PrinterFriendlyName=HP Laser ", "-InstallerConfigFile=a=b.xml", "/ignored", "plain=1" });
+
+            Assert.Equal(2, args.Count);
+            Assert.Equal("HP Laser", args["printerfriendlyname"]);
+            Assert.Equal("a=b.xml", args["InstallerConfigFile"]);
+            Assert.Throws<ArgumentException>(() => Make(new Reader(), new Devices()).ParseCmdLine(new[] { "-a=1", "/A=2" }));
+        }
+
+        [Fact]
+        public void TitleComesFromTheInstallerConfigOrDefaults()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "h8-InstallerConfig.xml");
+            File.WriteAllText(file, "<cfg><cfgProductInfo><Title>My Printer Setup</Title></cfgProductInfo></cfg>");
+            try
+            {
+                Assert.Equal("My Printer Setup", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+                File.WriteAllText(file, "<cfg><cfgProductInfo><Title></Title></cfgProductInfo></cfg>");
+                Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+        }
+
+        [Fact]
+        public void ShadowCopyCarriesTheSettingToThePrinterOnceThePasswordIsRight()
+        {
+            var devices = new Devices();
+            var utility = Make(new Reader(), devices);
+            var device = utility.GetDevice("HP Laser");
+            var shadow = utility.CreateShadowDevice(device);
+            Assert.Equal("HP Laser", devices.AskedFor);
+            Assert.True(shadow.IsDirectPrintEnabled);
+
+            shadow.IsDirectPrintEnabled = false;
+            var refused = Assert.Throws<HttpCommunicationException>(() => utility.ApplySettingsFromShadowDeviceToRealDevice(shadow));
+            Assert.Equal("401", refused.Response.ResponseCode);
+
+            device.DevicePassword = "secret";
+            utility.ApplySettingsFromShadowDeviceToRealDevice(shadow);
+            Assert.True(devices.Printer.Applied);
+            Assert.False(devices.Printer.IsDirectPrintEnabled);
+        }
+    }
+
+    public class UIShellServiceTests
+    {
+        private class Busy : ICanBeBusy
+        {
+            public bool IsBusy { get; set; }
+            public bool BusyWhileRunning;
+            public int Thread;
+
+            [SetBusy]
+            [Async]
+            public void Work()
+            {
+                BusyWhileRunning = IsBusy;
+                Thread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            }
+        }
+
+        [Fact]
+        public void AsyncBusyActionRunsOffTheCallingThreadAndClearsBusyAfter()
+        {
+            FilterFrameworkCoreCustomization.Hook();
+            var target = new Busy();
+            ActionMessage.InvokeAction(new ActionExecutionContext
+            {
+                Target = target,
+                Method = typeof(Busy).GetMethod("Work"),
+                Parameters = new object[0]
+            });
+            for (int i = 0; i < 100 && target.IsBusy; i++) Thread.Sleep(20);
+
+            Assert.True(target.BusyWhileRunning);
+            Assert.False(target.IsBusy);
+            Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, target.Thread);
+        }
+
+        [Fact]
+        public void ChangingTheLocaleTellsListenersItsDirection()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentUICulture;
+            Locale told = null;
+            EventHandler<LocaleChangedEventArgs> listener = (s, e) => told = e.NewLocale;
+            ResourceManagerService.LocaleChanged += listener;
+            try
+            {
+                ResourceManagerService.RegisterManager("UIStrings", UIStrings.ResourceManager, true);
+                ResourceManagerService.ChangeLocale("ar-SA");
+                Assert.True(told.RTL);
+                Assert.Equal("ar-SA", ResourceManagerService.CurrentLocale.Name);
+                // English is the only language shipped, so every locale falls back to it.
+                Assert.Equal("Retry", UIStrings.strRetry);
+                ResourceManagerService.ChangeLocale("en-US");
+                Assert.False(told.RTL);
+            }
+            finally
+            {
+                ResourceManagerService.LocaleChanged -= listener;
+                Thread.CurrentThread.CurrentUICulture = before;
+            }
+        }
+
+        [Fact]
+        public void WebSiteIsReachableOnlyWhenItAnswers()
+        {
+            var socket = new TcpListener(IPAddress.Loopback, 0);
+            socket.Start();
+            int port = ((IPEndPoint)socket.LocalEndpoint).Port;
+            socket.Stop();
+            string url = "http://127.0.0.1:" + port + "/";
+            var launcher = new WebLauncher(LogManager.GetLog(typeof(UIShellServiceTests)));
+            Assert.False(launcher.CanConnectToSite(url));
+
+            var site = new HttpListener();
+            site.Prefixes.Add(url);
+            site.Start();
+            try
+            {
+                site.BeginGetContext(r =>
+                {
+                    var context = site.EndGetContext(r);
+                    context.Response.Close(new byte[] { 79, 75 }, false);
+                }, null);
+                Assert.True(launcher.CanConnectToSite(url));
+            }
+            finally
+            {
+                site.Close();
+            }
+        }
+    }
+}
