@@ -17,7 +17,7 @@ namespace HP.WebServices.Common.Tools
                 "64-bit OS: " + Environment.Is64BitOperatingSystem + ", 64-bit process: " + Environment.Is64BitProcess,
                 "CLR: " + Environment.Version,
                 "Machine: " + Environment.MachineName + ", user: " + Environment.UserName,
-                "Culture: " + CultureInfo.CurrentCulture.Name + ", UI culture: " + CultureInfo.CurrentUICulture.Name,
+                "Culture: " + CultureInfo.CurrentCulture.DisplayName + ", UI culture: " + CultureInfo.CurrentUICulture.DisplayName,
                 "Program folder: " + AppDomain.CurrentDomain.BaseDirectory,
                 "Command line: " + Environment.CommandLine,
             };

@@ -1,4 +1,5 @@
 using System;
+using Com.HP.App.HPTools.Registry;
 using Microsoft.Win32;
 
 namespace HP.WebServices.Common.WinProxy
@@ -15,23 +16,21 @@ namespace HP.WebServices.Common.WinProxy
     public class WindowsProxyApi : IWindowsProxyApi
     {
         private const string InternetSettingsKey = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
+        private readonly IRegistry m_registry;
+
+        public WindowsProxyApi(IRegistry registry)
+        {
+            m_registry = registry;
+        }
 
         public bool ProxyEnable
         {
-            get { return Convert.ToInt32(Read("ProxyEnable") ?? 0) != 0; }
+            get { return Convert.ToInt32(m_registry.GetValue(RegistryHive.CurrentUser, InternetSettingsKey, "ProxyEnable") ?? 0) != 0; }
         }
 
         public string ProxyServer
         {
-            get { return Read("ProxyServer") as string; }
-        }
-
-        private static object Read(string name)
-        {
-            using (var key = Registry.CurrentUser.OpenSubKey(InternetSettingsKey))
-            {
-                return key == null ? null : key.GetValue(name);
-            }
+            get { return m_registry.GetValue(RegistryHive.CurrentUser, InternetSettingsKey, "ProxyServer") as string; }
         }
     }
 }

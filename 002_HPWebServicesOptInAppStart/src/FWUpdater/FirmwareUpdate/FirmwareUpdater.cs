@@ -1,0 +1,42 @@
+using System.IO;
+using Com.HP.App.Device;
+using Com.HP.App.Device.Communication;
+using Com.HP.App.Device.HPHTTPProxy;
+using HP.WebServices.Common.Logging;
+using HP.WebServices.OptIn.App;
+
+namespace HP.WebServices.FWUpdater.FirmwareUpdate
+{
+    public interface IFirmwareUpdater
+    {
+        void Update(IHPDevice device, string imageFile);
+    }
+
+    /// <summary>
+    /// Sends a firmware image to the printer's firmware resource (a setting). The request body
+    /// is text (HttpRequest sends its body as UTF-8), so the image goes as the file's text.
+    /// </summary>
+    public class FirmwareUpdater : IFirmwareUpdater
+    {
+        private readonly IWSOptInAppConfig m_config;
+        private readonly ILogger m_logger;
+
+        public FirmwareUpdater(IWSOptInAppConfig config, ILogger logger)
+        {
+            m_config = config;
+            m_logger = logger;
+        }
+
+        public void Update(IHPDevice device, string imageFile)
+        {
+            m_logger.Log("Sending firmware " + imageFile + " to " + m_config.FirmwareUpdateUri);
+            var request = new HttpRequest(m_config.FirmwareUpdateUri, File.ReadAllText(imageFile), HttpRequest.MethodFilter.METHOD_PUT);
+            request.ConnectionTimeout = 600000;
+            HttpResponse response = device.HttpPutRequest(request);
+            if (!response.ResponseCode.StartsWith("2"))
+            {
+                throw new HttpCommunicationException(response);
+            }
+        }
+    }
+}
