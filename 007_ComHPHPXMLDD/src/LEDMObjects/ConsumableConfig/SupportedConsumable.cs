@@ -5,7 +5,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ConsumableConfig {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/consumableconfigdyn/2007/11/19")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/consumableconfigcap/2007/11/19")]
     public class SupportedConsumable {
         
         private Com.HP.HPXML.DD.ConsumableLabelCodes consumableLabelCodeField;
