@@ -6,13 +6,14 @@ using System.Net.Sockets;
 using System.Threading;
 using Caliburn.Micro;
 using Caliburn.Micro.Recipes.Filters.Framework;
-using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSearch;
-using Com.HP.App.Device.HPHTTPProxy;
+using Com.HP.App.HPTools.Registry;
 using HP.UIShell.Localization;
+using HP.UIShell.Logging;
 using HP.UIShell.Resources.Languages;
 using HP.UIShell.Utility;
+using Tests.ComHPHPXMLDD;
 using Xunit;
 
 namespace Tests.HPUIShell
@@ -28,84 +29,61 @@ namespace Tests.HPUIShell
             public void SetInstallConfigFilename() { }
         }
 
-        private class Printer : IHPDevice
+        private static HP.UIShell.Utility.Utility Make(Reader reader)
         {
-            public bool IsDirectPrintEnabled { get; set; }
-            public string Password;
-            public string DevicePassword { set { Password = value; } }
-            public bool Applied;
-            public bool UseSecureConnection { get; set; }
-            public HttpResponse HttpGetRequest(HttpRequest request) { throw new NotSupportedException(); }
-            public HttpResponse HttpPutRequest(HttpRequest request) { throw new NotSupportedException(); }
-            public HttpResponse HttpPostRequest(HttpRequest request) { throw new NotSupportedException(); }
-            public HttpResponse HttpDeleteRequest(HttpRequest request) { throw new NotSupportedException(); }
-
-            public void ApplySettings()
-            {
-                if (Password != "secret") throw new HttpCommunicationException(new HttpResponse("401", "Unauthorized", new byte[0]));
-                Applied = true;
-            }
-        }
-
-        private class Devices : ILocalDevices
-        {
-            public Printer Printer = new Printer { IsDirectPrintEnabled = true };
-            public string AskedFor;
-            public IHPDevice GetDevice(string printerName) { AskedFor = printerName; return Printer; }
-        }
-
-        private static HP.UIShell.Utility.Utility Make(Reader reader, Devices devices)
-        {
-            return new HP.UIShell.Utility.Utility(LogManager.GetLog(typeof(UtilityTests)), reader, devices);
+            return new HP.UIShell.Utility.Utility(LogManager.GetLog(typeof(UtilityTests)), reader, null);
         }
 
         [Fact]
         public void CommandLineGivesTheOptionsAfterADashOrSlashUpToTheFirstEquals()
         {
-            var args = Make(new Reader(), new Devices()).ParseCmdLine(new[] { @"C:\P\HPUIShell.exe", "/PrinterFriendlyName=HP Laser ", "-InstallerConfigFile=a=b.xml", "/ignored", "plain=1" });
+            var args = Make(new Reader()).ParseCmdLine(new[] { @"C:\P\HPUIShell.exe", "/PrinterFriendlyName=HP Laser ", "-InstallerConfigFile=a=b.xml", "/ignored", "plain=1" });
 
             Assert.Equal(2, args.Count);
             Assert.Equal("HP Laser", args["printerfriendlyname"]);
             Assert.Equal("a=b.xml", args["InstallerConfigFile"]);
-            Assert.Throws<ArgumentException>(() => Make(new Reader(), new Devices()).ParseCmdLine(new[] { "-a=1", "/A=2" }));
+            Assert.Throws<ArgumentException>(() => Make(new Reader()).ParseCmdLine(new[] { "-a=1", "/A=2" }));
         }
 
         [Fact]
         public void TitleComesFromTheInstallerConfigOrDefaults()
         {
-            string file = Path.Combine(Path.GetTempPath(), "h8-InstallerConfig.xml");
+            string file = Path.Combine(Path.GetTempPath(), "UIShellTests-InstallerConfig.xml");
             File.WriteAllText(file, "<cfg><cfgProductInfo><Title>My Printer Setup</Title></cfgProductInfo></cfg>");
             try
             {
-                Assert.Equal("My Printer Setup", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+                Assert.Equal("My Printer Setup", Make(new Reader { File = file }).GetInstallConfigInfo());
                 File.WriteAllText(file, "<cfg><cfgProductInfo><Title></Title></cfgProductInfo></cfg>");
-                Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+                Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }).GetInstallConfigInfo());
             }
             finally
             {
                 File.Delete(file);
             }
-            Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }, new Devices()).GetInstallConfigInfo());
+            Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }).GetInstallConfigInfo());
         }
+    }
 
+    public class ShadowDeviceTests : IClassFixture<InstalledPrinter>
+    {
         [Fact]
-        public void ShadowCopyCarriesTheSettingToThePrinterOnceThePasswordIsRight()
+        public void ShadowCopyReachesThePrinterOnceThePasswordIsRight()
         {
-            var devices = new Devices();
-            var utility = Make(new Reader(), devices);
-            var device = utility.GetDevice("HP Laser");
+            // Wired as UIShellBootstrapper wires it: the installed printer found through the registry.
+            var logger = new LoggerAdapter(typeof(ShadowDeviceTests));
+            var utility = new HP.UIShell.Utility.Utility(LogManager.GetLog(typeof(ShadowDeviceTests)), null,
+                new LocalDevices(logger, new RegistryImpl(logger), new DeviceInstanceList(logger, new RegistryImpl(logger))));
+            var device = utility.GetDevice(InstalledPrinter.Name);
             var shadow = utility.CreateShadowDevice(device);
-            Assert.Equal("HP Laser", devices.AskedFor);
-            Assert.True(shadow.IsDirectPrintEnabled);
+            bool wanted = !shadow.IsDirectPrintEnabled;
+            shadow.IsDirectPrintEnabled = wanted;
 
-            shadow.IsDirectPrintEnabled = false;
             var refused = Assert.Throws<HttpCommunicationException>(() => utility.ApplySettingsFromShadowDeviceToRealDevice(shadow));
             Assert.Equal("401", refused.Response.ResponseCode);
 
             device.DevicePassword = "secret";
             utility.ApplySettingsFromShadowDeviceToRealDevice(shadow);
-            Assert.True(devices.Printer.Applied);
-            Assert.False(devices.Printer.IsDirectPrintEnabled);
+            Assert.Equal(wanted, utility.CreateShadowDevice(utility.GetDevice(InstalledPrinter.Name)).IsDirectPrintEnabled);
         }
     }
 
