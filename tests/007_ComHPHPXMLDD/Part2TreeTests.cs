@@ -3,12 +3,14 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSettings;
 using Com.HP.App.Device.HPHTTPProxy;
 using Com.HP.App.HPTools.LogTools;
 using Com.HP.HPXML.DD.LEDMObjects;
+using Com.HP.HPXML.DD.LEDMObjects.InternalPrint;
 using Com.HP.HPXML.DD.LEDMObjects.ProductStatus;
 using LedmPrinter;
 using Xunit;
@@ -67,7 +69,7 @@ namespace Tests.ComHPHPXMLDD
                 typeof(hpLedmProductUsageDyn), typeof(hpLedmProductUsageCap), typeof(hpLedmProductLogsCap), typeof(hpLedmConsumableConfigDyn),
                 typeof(hpLedmConsumableConfigCap), typeof(hpLedmSecurityCap), typeof(hpLedmSecurityDyn), typeof(hpLedmInternalPrintCap),
                 typeof(hpLedmEventCapabilities), typeof(hpLedmEventTable), typeof(hpLedmSubscriptionList),
-                typeof(hpLedmJobEvent),
+                typeof(hpLedmJobEvent), typeof(hpLedmShopForSupplies),
             };
             MethodInfo get = typeof(HPLEDMDevice).GetMethod("GetLedmTreeObject");
             foreach (Type tree in trees)
@@ -128,6 +130,21 @@ namespace Tests.ComHPHPXMLDD
             Assert.Equal("LEDM Test Printer 100", product.MakeAndModel);
             Assert.Equal("LEDM Test Printer", product.MakeAndModelBase);
             Assert.Equal("TST0000042", product.SerialNumber);
+        }
+
+        [Fact]
+        public void AnInternalPageIsAskedForThroughTheInternalPrintTrees()
+        {
+            HPLEDMDevice device = printer.Device;
+            hpLedmDiscoveryTree discovery = device.GetLedmTreeObject<hpLedmDiscoveryTree>();
+            var cap = device.GetLedmTreeObject<hpLedmInternalPrintCap>();
+            Assert.Contains(JobType.configurationPage, cap.JobTypeSupport);
+
+            var page = new hpLedmInternalPrintDyn(discovery) { JobType = JobType.configurationPage };
+            var put = new HttpRequest(discovery.GetTreeUri<hpLedmInternalPrintDyn>(), page.ExtractXmlData(), HttpRequest.MethodFilter.METHOD_PUT) { Password = "secret" };
+            Assert.Equal("200", device.HttpPutRequest(put).ResponseCode);
+            string stored = Encoding.UTF8.GetString(device.HttpGetRequest(new HttpRequest(discovery.GetTreeUri<hpLedmInternalPrintDyn>())).ResponseData);
+            Assert.Contains(">configurationPage</JobType>", stored);
         }
     }
 }
