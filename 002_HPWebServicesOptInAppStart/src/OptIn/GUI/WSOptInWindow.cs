@@ -31,7 +31,7 @@ namespace HP.WebServices.OptIn.GUI
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.Add(Button("Cancel", (s, e) => Close()));
             buttons.Controls.Add(Button("Done", (s, e) => { Result = 0; Close(); }));
-            buttons.Controls.Add(Button("Web page", (s, e) => Run("Opening the web-services page", p => m_app.OpenWebServicesPage(p))));
+            buttons.Controls.Add(Button("Web page", (s, e) => Run("Opening the web-services page", p => { if (!m_app.OpenWebServicesPage(p)) throw new InvalidOperationException("no browser took the page"); })));
             buttons.Controls.Add(Button("Turn off", (s, e) => Run("Turning web services off", p => m_app.SetWebServices(p, false))));
             buttons.Controls.Add(Button("Turn on", (s, e) => Run("Turning web services on", p => m_app.SetWebServices(p, true))));
             Controls.Add(m_printers);
