@@ -3,6 +3,7 @@ using System.Text;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSettings;
+using Com.HP.App.Device.HPHTTPProxy;
 using Com.HP.App.HPTools.LogTools;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Xunit;
@@ -80,7 +81,7 @@ namespace Tests.ComHPHPXMLDD
         }
 
         [Fact]
-        public void ManifestResourcesAreFoundByTypeAndIdReplacesTheLastUri()
+        public void ManifestResourcesAreFoundByTypeAndTheInterfaceByItsNamespaces()
         {
             HPLEDMDevice device = printer.Device;
             var io = printer.Manifest<hpLedmIoMgmt>(device);
@@ -92,6 +93,10 @@ namespace Tests.ComHPHPXMLDD
             Assert.Equal("/IoMgmt/Adapters/Wifi0/Profiles/7", profile.Uri);
             Assert.Equal(typeof(IOMgmt.Profile), profile.RootElementType);
             Assert.Null(io.GetWPSPinSessionManifestDetails());
+
+            var discovery = device.GetLedmTreeObject<hpLedmDiscoveryTree>();
+            byte[] otherManifest = device.HttpGetRequest(new HttpRequest(discovery.GetInterfaceManifestUri<hpePrintManifest>())).ResponseData;
+            Assert.False(new LedmIoMgmtInterface(device, new hpLedmIoMgmt(otherManifest, discovery), new HPLogger()).Supported);
 
             var eprint = printer.Manifest<hpePrintManifest>(device).GetePrintConfigDynManifestDetails();
             Assert.Equal("/ePrint/ePrintConfigDyn.xml", eprint.Uri);
