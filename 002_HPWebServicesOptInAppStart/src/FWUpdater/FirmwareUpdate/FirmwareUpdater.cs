@@ -13,8 +13,7 @@ namespace HP.WebServices.FWUpdater.FirmwareUpdate
     }
 
     /// <summary>
-    /// Sends a firmware image to the printer's firmware resource (a setting). The request body
-    /// is text (HttpRequest sends its body as UTF-8), so the image goes as the file's text.
+    /// Sends a firmware image, byte for byte, to the printer's firmware resource (a setting).
     /// </summary>
     public class FirmwareUpdater : IFirmwareUpdater
     {
@@ -30,7 +29,7 @@ namespace HP.WebServices.FWUpdater.FirmwareUpdate
         public void Update(IHPDevice device, string imageFile)
         {
             m_logger.Log("Sending firmware " + imageFile + " to " + m_config.FirmwareUpdateUri);
-            var request = new HttpRequest(m_config.FirmwareUpdateUri, File.ReadAllText(imageFile), HttpRequest.MethodFilter.METHOD_PUT);
+            var request = new HttpRequest(m_config.FirmwareUpdateUri, File.ReadAllBytes(imageFile), HttpRequest.MethodFilter.METHOD_PUT);
             request.ConnectionTimeout = 600000;
             HttpResponse response = device.HttpPutRequest(request);
             if (!response.ResponseCode.StartsWith("2"))

@@ -27,8 +27,10 @@ namespace Com.HP.App.Device.HPHTTPProxy
 
         private Dictionary<string, string> m_headers = new Dictionary<string, string>();
 
+        private byte[] m_bodyData;
+
         public HttpRequest(string uri)
-            : this(uri, null, MethodFilter.METHOD_GET)
+            : this(uri, (string)null, MethodFilter.METHOD_GET)
         {
         }
 
@@ -38,6 +40,15 @@ namespace Com.HP.App.Device.HPHTTPProxy
             Body = body;
             Method = method;
             ConnectionTimeout = -1;
+        }
+
+        /// <summary>
+        /// A request whose body is sent as the bytes given (a firmware image, say).
+        /// </summary>
+        public HttpRequest(string uri, byte[] body, MethodFilter method)
+            : this(uri, (string)null, method)
+        {
+            m_bodyData = body;
         }
 
         public string Uri { get; private set; }
@@ -89,9 +100,9 @@ namespace Com.HP.App.Device.HPHTTPProxy
             {
                 request.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(UserName + ":" + Password));
             }
-            if (Body != null)
+            byte[] data = m_bodyData ?? (Body == null ? null : Encoding.UTF8.GetBytes(Body));
+            if (data != null)
             {
-                byte[] data = Encoding.UTF8.GetBytes(Body);
                 request.ContentLength = data.Length;
                 using (Stream s = request.GetRequestStream())
                 {
