@@ -92,6 +92,7 @@ namespace Tests.ComHPHPXMLDD
             var usage = device.GetLedmTreeObject<hpLedmProductUsageDyn>();
             Assert.Equal(1234, usage.PrinterTotalImpressions);
             Assert.Equal(766, usage.ConsumableEstimatedPagesRemaining("Black"));
+            Assert.Equal(1, device.GetLedmTreeObject<hpLedmConsumableConfigDyn>().NumOfUserReplaceableConsumables);
             Assert.Equal("100", device.GetLedmTreeObject<hpLedmConsumableConfigCap>().ConsumableLowThresholdRange(Com.HP.HPXML.DD.ConsumableLabelCodes.K)["max"]);
         }
 
