@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.Globalization;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -9,6 +13,7 @@ using Caliburn.Micro.Recipes.Filters.Framework;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.HPTools.Registry;
+using Contracts.Messages;
 using HP.UIShell.Localization;
 using HP.UIShell.Logging;
 using HP.UIShell.Resources.Languages;
@@ -174,6 +179,44 @@ namespace Tests.HPUIShell
             {
                 site.Close();
             }
+        }
+    }
+
+    public class DirectPrintPageTests
+    {
+        private class Aggregator : IEventAggregator
+        {
+            public readonly List<object> Subscribers = new List<object>();
+            public void Subscribe(object instance) { Subscribers.Add(instance); }
+            public void Publish(object message) { }
+        }
+
+        [Fact]
+        public void TheExtensionGivesTheShellOnePageThatTakesTheShadowCopy()
+        {
+            // As UIShellBootstrapper composes it: the extension's catalog and the exports it gives pages.
+            var extension = System.Reflection.Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Extensions", "DirectPrint.dll"));
+            Type[] types;
+            try
+            {
+                types = extension.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException ex)
+            {
+                // Mono has no WPF, so the page's view does not load; its view model does.
+                types = ex.Types.Where(t => t != null).ToArray();
+            }
+            var container = new CompositionContainer(new TypeCatalog(types));
+            var aggregator = new Aggregator();
+            var batch = new CompositionBatch();
+            batch.AddExportedValue<IEventAggregator>(aggregator);
+            batch.AddExportedValue<ViewStateMessage>(new ViewStateMessage());
+            container.Compose(batch);
+
+            IScreen page = Assert.Single(container.GetExportedValues<IScreen>());
+            Assert.Equal("DirectPrint.ViewModels.DirectPrintViewModel", page.GetType().FullName);
+            Assert.Same(page, Assert.Single(aggregator.Subscribers));
+            Assert.IsAssignableFrom<IHandle<DeviceSettingsMessage>>(page);
         }
     }
 }
