@@ -261,6 +261,19 @@ namespace Tests.Scheduler
         }
 
         [Fact]
+        public void UninstallDelRemovesThePrintersFilesAndTheProductFolder()
+        {
+            Installer.Install(Printer, Driver, Port, "127.0.0.1:9");
+            RunMain("/prod", Driver, "/port", Port);
+            Assert.True(File.Exists(KeeperFile));
+
+            RunMain("/uninstalldel", "/prod", Driver, "/port", Port);
+
+            Assert.False(File.Exists(KeeperFile));
+            Assert.False(Directory.Exists(ProdPath));
+        }
+
+        [Fact]
         public void OptedInAndDueRunUploadsThePrintersDataAndMovesTheDate28Days()
         {
             // The printer stand-in on a free port, and the upload stand-in where HPLJUTSCH.exe.config sends the data.

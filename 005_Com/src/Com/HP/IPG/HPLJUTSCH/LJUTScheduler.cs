@@ -120,6 +120,22 @@ namespace Com.HP.IPG.HPLJUTSCH
                 }
 
             }
+            else
+            {
+                try
+                {
+                    DeviceEnumerator devEnum = new DeviceEnumerator();
+
+                    if (devEnum.GetDevice(prodName, port))
+                    {
+                        Trace.WriteLine("LJUTScheduler: removing data files of " + prodName + " with portname " + devEnum.DevicePort);
+                        new ScheduleManager().RemoveDataFiles(devEnum.Device);
+                    }
+                } catch (Exception excep)
+                {
+                    Trace.WriteLine("Error: " + excep.Message + excep.StackTrace);
+                }
+            }
 
             TimeSpan duration = (DateTime.UtcNow - startTime);
 
