@@ -48,7 +48,11 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
         public ContentControl FlyoutContentControl
         {
             get { return this.contentControl; }
-            set { this.contentControl = value; }
+            set
+            {
+                ReplaceInParent(this.contentControl, value);
+                this.contentControl = value;
+            }
         }
 
         /// <summary>
@@ -119,6 +123,31 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
             if (this.header.TitleButton != null)
             {
                 this.header.TitleButton.Focus();
+            }
+        }
+
+        /// <summary>
+        /// Puts the new content control where the old one sits in the visual tree.
+        /// </summary>
+        /// <param name="oldControl">The control currently shown.</param>
+        /// <param name="newControl">The control to show in its place.</param>
+        private static void ReplaceInParent(ContentControl oldControl, ContentControl newControl)
+        {
+            if (oldControl == null || newControl == null || object.ReferenceEquals(oldControl, newControl))
+            {
+                return;
+            }
+
+            Panel panel = oldControl.Parent as Panel;
+            if (panel != null)
+            {
+                int index = panel.Children.IndexOf(oldControl);
+                Grid.SetRow(newControl, Grid.GetRow(oldControl));
+                Grid.SetColumn(newControl, Grid.GetColumn(oldControl));
+                Grid.SetRowSpan(newControl, Grid.GetRowSpan(oldControl));
+                Grid.SetColumnSpan(newControl, Grid.GetColumnSpan(oldControl));
+                panel.Children.RemoveAt(index);
+                panel.Children.Insert(index, newControl);
             }
         }
 
