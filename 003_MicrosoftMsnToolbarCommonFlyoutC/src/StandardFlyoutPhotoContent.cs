@@ -238,6 +238,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
         {
             // Switching sets always shows that set's first picture.
             this.SetMainImage(this.photoItems.SelectedIndex, 0);
+            this.UpdateNavigationButtons();
         }
 
         /// <summary>
@@ -342,7 +343,23 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
                 e.Handled = true;
 
                 this.SetMainImage(img.SetIndex, img.Index);
+                this.UpdateNavigationButtons();
             }
+        }
+
+        /// <summary>
+        /// Enables Previous and Next according to the picture in the main view
+        /// </summary>
+        private void UpdateNavigationButtons()
+        {
+            if (this.currentMainImageSetIndex < 0)
+            {
+                return;
+            }
+
+            int lastSet = this.photos.Count - 1;
+            this.prevImageButton.IsEnabled = this.currentMainImageSetIndex != 0 || this.currentMainImageIndex != 0;
+            this.nextImageButton.IsEnabled = this.currentMainImageSetIndex != lastSet || this.currentMainImageIndex != this.photos[lastSet].Count - 1;
         }
 
         /// <summary>
@@ -377,8 +394,8 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
 
                 //// check for convergence
                 //// align to within 1 of the target
-                if ((this.scrollToVerticalOffset > offset && offset > this.scrollToVerticalOffset - 1)
-                        || (this.scrollToVerticalOffset < offset && offset < this.scrollToVerticalOffset + 1))
+                double reachable = Math.Min(this.scrollToVerticalOffset, plsv.ScrollableHeight);
+                if (Math.Abs(reachable - offset) < 1)
                 {
                     this.scrollTimer.Stop();
                     plsv.ScrollToVerticalOffset(this.scrollToVerticalOffset);
