@@ -133,6 +133,8 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
         /// </summary>
         private void AdjustLayout()
         {
+            this.aggregateHeight = 0;
+
             // The title's height is added only when a title is set, so the first row of images
             // starts below it.
             if (!string.IsNullOrEmpty(this.imageCollectionTitle.Text))
@@ -142,6 +144,11 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
 
             // Each call rebuilds the panel from the whole image list, so AddPhoto and
             // AddPhotoRange both lead here.
+            foreach (StackPanel row in this.imageCollection.Children.OfType<StackPanel>())
+            {
+                row.Children.Clear();
+            }
+
             this.imageCollection.Children.Clear();
 
             // Images are taken two at a time. A pair shares one row of 50 by 40 thumbnails, and an
