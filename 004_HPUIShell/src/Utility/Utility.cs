@@ -62,8 +62,8 @@ namespace HP.UIShell.Utility
                             select results.Element("Title") != null && !results.Element("Title").Value.Equals(string.Empty) ?
                                 results.Element("Title").Value :
                                 titleString;
-                // Throws InvalidOperationException when the file has no cfgProductInfo element.
-                return title.First();
+                // Falls back to the default when the file has no cfgProductInfo element.
+                return title.FirstOrDefault() ?? titleString;
 
             }
             catch (FileNotFoundException ex)
