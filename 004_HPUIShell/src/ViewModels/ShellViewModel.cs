@@ -254,9 +254,8 @@ namespace HP.UIShell.ViewModels
             this.OverlayView = views.FirstOrDefault();
             NotifyOfPropertyChange(() => this.OverlayView);
 
-            // SkipWhile drops only the leading DialogViewModel entries. A dialog export that
-            // appears after another view would still be added as a page.
-            this.Items.AddRange(m_views.SkipWhile(a => a.GetType().Equals(typeof(DialogViewModel))));
+            // Every DialogViewModel entry is left out, wherever it appears among the imports.
+            this.Items.AddRange(m_views.Where(a => !a.GetType().Equals(typeof(DialogViewModel))));
 
             if(this.Items == null)
             {
@@ -689,6 +688,11 @@ namespace HP.UIShell.ViewModels
 
         public void SwitchToSelectedLocale()
         {
+            if(m_selectedLocale == null)
+            {
+                return;
+            }
+
             ResourceManagerService.ChangeLocale(m_selectedLocale.Ietf);
             Log.Info("{0} ---> Changed locale to = " + m_selectedLocale.Ietf, this.DisplayName);
 
