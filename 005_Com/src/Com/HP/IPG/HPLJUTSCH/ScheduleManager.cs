@@ -508,7 +508,14 @@ namespace Com.HP.IPG.HPLJUTSCH
                 }
             }
 
-            System.IO.Directory.Delete(prodPath);
+            try
+            {
+                System.IO.Directory.Delete(prodPath);
+            }
+            catch (IOException excep7)
+            {
+                Trace.WriteLine("RemoveDataFiles could not remove folder: " + excep7.Message);
+            }
 
             return true;
         }
