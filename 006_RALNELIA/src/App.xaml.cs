@@ -364,11 +364,13 @@ namespace RALNELIA
                 try
                 {
                     XmlSerializer dataSerialize = new XmlSerializer(typeof(SchedulerData));
-                    TextReader dataTextReader = new StreamReader(dataPath);
-                    XmlReaderSettings readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-                    object dataObject = dataSerialize.Deserialize(XmlReader.Create(dataTextReader, readerSettings));
-                    schedulerData = (SchedulerData)dataObject;
-                    dataTextReader.Close();
+                    using (TextReader dataTextReader = new StreamReader(dataPath))
+                    {
+                        XmlReaderSettings readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+                        object dataObject = dataSerialize.Deserialize(XmlReader.Create(dataTextReader, readerSettings));
+                        schedulerData = (SchedulerData)dataObject;
+                        dataTextReader.Close();
+                    }
                     Trace.WriteLine("SchedulerData finished loading file into schedulerData");
 
                 }
