@@ -189,6 +189,8 @@ namespace RALNELIA
 
             if (whereSelected)
             {
+                NextButton.Visibility = Visibility.Hidden;
+
                 PrintersBlock1.Visibility = Visibility.Hidden;
                 PrintersBoxChoices.Visibility = Visibility.Hidden;
 
