@@ -57,10 +57,18 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
                 GrowArrayByOne(ref oldBlockedFaxNumbers, typeof(BlockedFaxNumbers));
 
                 BlockedFaxNumbers newBlockedFaxNumbers = new BlockedFaxNumbers();
-                // The ID is taken from the grown length. For example, with 3 entries the array
-                // grows to 4 and the new entry gets IDNumber 4. IDs are never renumbered after
-                // removals.
-                newBlockedFaxNumbers.IDNumber = (int)oldBlockedFaxNumbers.Length;
+                // The ID is taken from the grown length, or one past the highest existing ID if
+                // that is larger. For example, with 3 entries the array grows to 4 and the new
+                // entry gets IDNumber 4. IDs are never renumbered after removals.
+                int newIdNumber = (int)oldBlockedFaxNumbers.Length;
+                foreach (BlockedFaxNumbers entry in oldBlockedFaxNumbers)
+                {
+                    if (entry != null && entry.IDNumber >= newIdNumber)
+                    {
+                        newIdNumber = entry.IDNumber + 1;
+                    }
+                }
+                newBlockedFaxNumbers.IDNumber = newIdNumber;
                 newBlockedFaxNumbers.BlockedFaxMatch = blockedFaxMatch;
                 newBlockedFaxNumbers.BlockedFaxNumber = blockedFaxNumber;
                 AddEntryToEndOfArray(ref oldBlockedFaxNumbers, newBlockedFaxNumbers);
@@ -85,11 +93,14 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
                         _faxBlockListObj.BlockedFaxNumbers[ii] = null;
                     }
                 }
-                // The order matters: nulls are moved toward the end first, so the one-shorter copy
-                // can drop the last slot.
+                // The order matters: nulls are moved toward the end first, so the one-shorter copies
+                // can drop the trailing null slots.
                 MoveEmptyBlockFaxEntriesToEnd();
 
-                _faxBlockListObj.BlockedFaxNumbers = ReduceBlockedFaxNumbersArrayByOne();
+                while (_faxBlockListObj.BlockedFaxNumbers.Length > 0 && _faxBlockListObj.BlockedFaxNumbers[_faxBlockListObj.BlockedFaxNumbers.Length - 1] == null)
+                {
+                    _faxBlockListObj.BlockedFaxNumbers = ReduceBlockedFaxNumbersArrayByOne();
+                }
             
                 return true;
             }
@@ -204,7 +215,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
                     }
                 }
                 MoveEmptyBlockFaxEntriesToEnd();
-                _faxBlockListObj.BlockedFaxNumbers = ReduceBlockedFaxNumbersArrayByOne();
+                while (_faxBlockListObj.BlockedFaxNumbers.Length > 0 && _faxBlockListObj.BlockedFaxNumbers[_faxBlockListObj.BlockedFaxNumbers.Length - 1] == null)
+                {
+                    _faxBlockListObj.BlockedFaxNumbers = ReduceBlockedFaxNumbersArrayByOne();
+                }
                 return true;
             }
             return false;
@@ -240,17 +254,20 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
         }
 
         /// <summary>
-        /// One forward pass. Each null met is swapped one slot later, so a single null ends up at
-        /// the last index. For example, [A, null, B] becomes [A, B, null].
+        /// One forward pass. Each non-null entry is moved down in order, so all nulls end up at
+        /// the end. For example, [A, null, B] becomes [A, B, null].
         /// </summary>
         private void MoveEmptyBlockFaxEntriesToEnd()
         {
+            int pos = 0;
             for (int ii = 0; ii < _faxBlockListObj.BlockedFaxNumbers.Length; ii++)
             {
-                if (ii <= (_faxBlockListObj.BlockedFaxNumbers.Length-2) && _faxBlockListObj.BlockedFaxNumbers[ii] == null)
+                if (_faxBlockListObj.BlockedFaxNumbers[ii] != null)
                 {
-                    _faxBlockListObj.BlockedFaxNumbers[ii] = _faxBlockListObj.BlockedFaxNumbers[ii+1];
-                    _faxBlockListObj.BlockedFaxNumbers[ii+1] = null;
+                    BlockedFaxNumbers entry = _faxBlockListObj.BlockedFaxNumbers[ii];
+                    _faxBlockListObj.BlockedFaxNumbers[ii] = null;
+                    _faxBlockListObj.BlockedFaxNumbers[pos] = entry;
+                    pos++;
                 }
             }
         }
