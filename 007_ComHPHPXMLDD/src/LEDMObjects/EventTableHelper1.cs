@@ -52,9 +52,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     int stampSeedPriorToFilter = int.Parse(stampPriorToFilterSplit[0]);
                     int stampSequencePriorToFilter = int.Parse(stampPriorToFilterSplit[1]);
 
-                    // Throws when the table holds no events, since the event array is not checked
-                    // for null.
-                    foreach (Event eventEntry in _eventTable.Event)
+                    // An empty list is returned when the table holds no events.
+                    foreach (Event eventEntry in _eventTable.Event ?? new Event[0])
                     {
                         String[] agingStampSplit = eventEntry.AgingStamp.Split('-');
                         int agingStampSeed = int.Parse(agingStampSplit[0]);
