@@ -93,7 +93,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
         /// <summary>
         /// Initializes a new instance of the <see cref="hpLedmManufacturingConfigDyn"/> class with the raw text given from a device and a <see cref="hpLedmDiscoveryTree"/> instance.  This
-        /// creates the default xml tree.
+        /// creates the xml tree specified in the body.
         /// </summary>
         /// <param name="body">actual xml tree, as found in HTTP response stream</param>
         /// <param name="discoveryTree">instance of the <see cref="hpLedmDiscoveryStep"/> class</param>
@@ -103,15 +103,17 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
            
 
-            // The body is only checked for null. Its content is not deserialized, so the resulting
-            // object holds an empty default tree, just as the discovery-tree constructor does.
+            // The body is checked for null, then its content is deserialized into the single
+            // supported type.
             if (body == null)
             {
                 throw new InvalidOperationException("body parameter cannot be null");
             }
 
 
-            this.XmlTreeObject = Activator.CreateInstance(typeof(Com.HP.HPXML.DD.LEDMObjects.Manufacturing.ManufacturingConfigDyn));
+            //Need UTF8 encoding for proper deserialization
+            Byte[] tempArray = Encoding.UTF8.GetBytes(body.ToCharArray());
+            this.DeserializeXmlIntoObject(tempArray, typeof(Com.HP.HPXML.DD.LEDMObjects.Manufacturing.ManufacturingConfigDyn));
 
                this._manufacturingConfigTreeObj =
                             new ManufacturingConfigHelper1((Com.HP.HPXML.DD.LEDMObjects.Manufacturing.ManufacturingConfigDyn)XmlTreeObject);
@@ -138,7 +140,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 throw new InvalidOperationException("treeData parameter cannot be null");
             }
 
-            // Unlike the other constructors, this one reads the device's XML into the single
+            // Like the string constructor, this one reads the device's XML into the single
             // supported type. Invalid XML throws before the helper is created.
             this.DeserializeXmlIntoObject(treeData, typeof(Com.HP.HPXML.DD.LEDMObjects.Manufacturing.ManufacturingConfigDyn));
 
