@@ -1213,12 +1213,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 			}
 			set
 			{
-				 // The value is stored as the WINS ConfigurationServer, not as WINSServerName, so
-				 // the getter above does not return what was set here.
-				 WINSServerConfig wsc = GetSettableWINSServerConfig();
-				 if (wsc != null)
+				 // The value is stored as WINSServerName, the field the getter above returns.
+				 IPConfig1 ipv4Config = GetSettableIpv4IPConfig();
+				 if (ipv4Config != null)
 				 {
-						wsc.ConfigurationServer = value;
+						ipv4Config.WINSServerName = value;
 				 }
 
 			}
@@ -1507,6 +1506,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			 // Read-only lookup. Unlike GetSettableIoAdaptor it never relabels null port types, so
 			 // an unlabelled adaptor is invisible to all getters until something is set.
+			 if (_ioTreeObj.IOAdaptorConfig == null)
+			 {
+					return null;
+			 }
 			 foreach (IOAdaptorConfig1 ioa in _ioTreeObj.IOAdaptorConfig)
 			 {
 					string dplug = ioa.DeviceConnectivityPortType;
@@ -1795,9 +1798,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 			// we can assume here that the required ethernet port does not exist
 			// so we need to div one up!
 			_ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1] = new IOAdaptorConfig1();
+			_ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1].DeviceConnectivityPortType = "ethernet";
 
-			// The appended adaptor has no DeviceConnectivityPortType, so GetNetworkIOConfigAdaptor
-			// skips it until a later call to this method labels it "ethernet".
+			// The appended adaptor is labelled "ethernet", so GetNetworkIOConfigAdaptor finds it.
 			return _ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1];
 
 		}
