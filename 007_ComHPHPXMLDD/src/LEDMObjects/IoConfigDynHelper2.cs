@@ -1251,12 +1251,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
                     {
                         // The method comes from slot 0 of the first IPv6 entry that has a domain
                         // name. Entries without a name are skipped.
-                        if (_config.DomainName != null)
+                        if (_config.DomainName != null && _config.DomainNameConfig != null)
                             return _config.DomainNameConfig.ConfigMethod[0];
                     }
                 }
-                // This is thrown when no IPv6 entry carries a domain name, even if IPv6 blocks
-                // exist.
+                // This is thrown when no IPv6 entry carries a domain name with its config, even if
+                // IPv6 blocks exist.
                 throw new NotSupportedException("Ipv6DomainNameConfigBy not supported by this device.");
             }
             set
@@ -1484,6 +1484,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
                 _ioTreeObj.IOAdaptorConfig2 = new IOAdaptorConfig2[_ioTreeObj.IOAdaptorConfig2.Length + 1];
                 Array.Copy(_temp, _ioTreeObj.IOAdaptorConfig2, _temp.Length);
                 _ioTreeObj.IOAdaptorConfig2[_ioTreeObj.IOAdaptorConfig2.Length - 1] = new IOAdaptorConfig2();
+                _ioTreeObj.IOAdaptorConfig2[_ioTreeObj.IOAdaptorConfig2.Length - 1].DeviceConnectivityPortType = "ethernet";
                 return _ioTreeObj.IOAdaptorConfig2[_ioTreeObj.IOAdaptorConfig2.Length - 1];
             }
         }
