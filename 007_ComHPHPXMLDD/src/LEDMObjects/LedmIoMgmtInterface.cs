@@ -689,9 +689,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 for (int i = 0; i < adapters.Adapter.Length; i++)
                 {
                     Adapter adapter = adapters.Adapter[i];
-                    // Unlike IsWirelessSupported, this check does not guard against a null
-                    // HardwareConfig or a null port type.
-                    if (adapter.HardwareConfig.DeviceConnectivityPortType.ToLowerInvariant().Contains("ethernet"))
+                    // Like IsWirelessSupported, adapters without hardware details or a port type
+                    // are skipped.
+                    if (adapter.HardwareConfig != null && adapter.HardwareConfig.DeviceConnectivityPortType != null &&
+                        adapter.HardwareConfig.DeviceConnectivityPortType.ToLowerInvariant().Contains("ethernet"))
                     {
                         m_logger.LogInfo("Ethernet adapter found.", LogMessageType.Important);
                         if (adapter.HardwareConfig.IsConnected)
@@ -724,7 +725,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 for (int i = 0; i < adapters.Adapter.Length; i++)
                 {
                     Adapter adapter = adapters.Adapter[i];
-                    if (adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
+                    if (adapter.HardwareConfig != null && adapter.HardwareConfig.Name != null &&
+                        adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
                     {
                         m_logger.LogInfo("Wifi adapter found.", LogMessageType.Important);
                         // The search stops at the first wifi adapter, so if that adapter is
@@ -764,7 +766,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     Adapter adapter = adapters.Adapter[i];
                     // The first wifi adapter wins. When none is found, the result is an empty
                     // string rather than null.
-                    if (adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
+                    if (adapter.HardwareConfig != null && adapter.HardwareConfig.Name != null &&
+                        adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
                     {
                         m_logger.LogInfo("Wifi adapter found.", LogMessageType.Important);
                         m_logger.LogInfo("Returning the hardware address.", LogMessageType.Important);
@@ -792,7 +795,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 for (int i = 0; i < adapters.Adapter.Length; i++)
                 {
                     Adapter adapter = adapters.Adapter[i];
-                    if (adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
+                    if (adapter.HardwareConfig != null && adapter.HardwareConfig.Name != null &&
+                        adapter.HardwareConfig.Name.ToLowerInvariant().Contains("wifi"))
                     {
                         m_logger.LogInfo("Wifi adapter found.", LogMessageType.Important);
                         // If the connection state is absent, the result stays false.
