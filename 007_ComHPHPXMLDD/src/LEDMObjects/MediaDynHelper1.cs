@@ -128,9 +128,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             PrintModeSetting existingSetting = this.GetInternalPrintModeSetting(printModeType, mediaType);
             if (existingSetting != null)
             {
-                // The existing entry gets the string exactly as passed in. Only the add path below
-                // runs it through Enum.Parse.
-                existingSetting.Item = deviceValue;
+                // The existing entry gets the value parsed through Enum.Parse, the same way as the
+                // add path below.
+                existingSetting.Item = Enum.Parse(this.GetPrintModeType(printModeType), deviceValue);
                 return;
             }
             else
@@ -140,6 +140,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 switch (printModeType)
                 {
                     case ItemChoiceType.BasicPrintModeSetting:
+                        object basicItem = Enum.Parse(this.GetPrintModeType(printModeType), deviceValue);
                         // With no basic group, a one-slot array is created. Index 0 is the last
                         // index, so the new setting written below fills that slot.
                         if (this._mediaTreeObj.BasicPrintModeSettings == null)
@@ -151,30 +152,33 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                         else
                         {
                             // The group exists but its array is missing. A one-slot array is
-                            // created here before the grow step that follows.
+                            // created here, and the new setting fills its only slot.
                             if (this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode == null)
                             {
                                 this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode = new PrintModeSetting[1];
                                 this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode[0] = new PrintModeSetting();
                             }
-                            // Arrays cannot be resized, so the current items are copied aside, a
-                            // new array one slot longer is made, and the items are copied back.
-                            // For example, 3 items become a 4-slot array with the old items at
-                            // indexes 0 to 2.
-                            PrintModeSetting[] existingItems = new PrintModeSetting[this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length];
-                            Array.Copy(this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode, existingItems, this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length);
-                            // The length read here is still the old array's length, since the
-                            // right side is evaluated before the assignment.
-                            this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode = new PrintModeSetting[this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length + 1];
-                            Array.Copy(existingItems, this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode, existingItems.Length);
+                            else
+                            {
+                                // Arrays cannot be resized, so the current items are copied aside, a
+                                // new array one slot longer is made, and the items are copied back.
+                                // For example, 3 items become a 4-slot array with the old items at
+                                // indexes 0 to 2.
+                                PrintModeSetting[] existingItems = new PrintModeSetting[this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length];
+                                Array.Copy(this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode, existingItems, this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length);
+                                // The length read here is still the old array's length, since the
+                                // right side is evaluated before the assignment.
+                                this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode = new PrintModeSetting[this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length + 1];
+                                Array.Copy(existingItems, this._mediaTreeObj.BasicPrintModeSettings.BasicPrintMode, existingItems.Length);
+                            }
                         }
                         // The new setting goes in the last slot, which the grow step leaves empty.
                         PrintModeSetting basicSetting = new PrintModeSetting();
                         basicSetting.MediaType = mediaType;
                         // Enum.Parse is case-sensitive and throws ArgumentException for a name
                         // that is not in the enum, or ArgumentNullException when deviceValue is
-                        // null. By that point the array has already been replaced.
-                        basicSetting.Item = Enum.Parse(this.GetPrintModeType(printModeType), deviceValue);
+                        // null. It runs at the start of this case, before the array is touched.
+                        basicSetting.Item = basicItem;
                         // The element name tells the XML serializer which choice element to write
                         // for Item, and the extended lookup matches on it.
                         basicSetting.ItemElementName = printModeType;
@@ -186,6 +190,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     case ItemChoiceType.FusingPrintModeSetting:
                     case ItemChoiceType.TonerPrintModeSetting:
                     case ItemChoiceType.TransferPrintModeSetting:
+                        object extendedItem = Enum.Parse(this.GetPrintModeType(printModeType), deviceValue);
                         // Same create-or-grow steps as the basic branch, applied to the shared
                         // extended array.
                         if (this._mediaTreeObj.ExtendedPrintModeSettings == null)
@@ -201,20 +206,23 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                                 this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode = new PrintModeSetting[1];
                                 this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode[0] = new PrintModeSetting();
                             }
-                            // Copy aside, grow by one, copy back. This keeps entries of every
-                            // extended kind in their original order.
-                            PrintModeSetting[] existingItems = new PrintModeSetting[this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length];
-                            Array.Copy(this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode, existingItems, this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length);
-                            this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode = new PrintModeSetting[this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length + 1];
-                            Array.Copy(existingItems, this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode, existingItems.Length);
+                            else
+                            {
+                                // Copy aside, grow by one, copy back. This keeps entries of every
+                                // extended kind in their original order.
+                                PrintModeSetting[] existingItems = new PrintModeSetting[this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length];
+                                Array.Copy(this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode, existingItems, this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length);
+                                this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode = new PrintModeSetting[this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length + 1];
+                                Array.Copy(existingItems, this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode, existingItems.Length);
+                            }
                         }
                         // The new entry holds its kind in ItemElementName, so the combined lookup
                         // above can find it later.
                         PrintModeSetting newSetting = new PrintModeSetting();
                         newSetting.MediaType = mediaType;
-                        // Takes the enum type from GetPrintModeType. An unknown name throws here,
-                        // after the array has grown.
-                        newSetting.Item = Enum.Parse(this.GetPrintModeType(printModeType), deviceValue);
+                        // Takes the enum type from GetPrintModeType. An unknown name throws at the
+                        // start of this case, before the array has grown.
+                        newSetting.Item = extendedItem;
                         newSetting.ItemElementName = printModeType;
                         // Appends at the last index, which the grow step leaves empty.
                         this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode[this._mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length - 1] = newSetting;
@@ -722,8 +730,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                // Dereferences the optimize container with no null check, unlike the individual
-                // feature flags.
+                // Returns null when the optimize container is missing, like the individual
+                // feature flags return false.
+                if (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings == null)
+                    return null;
                 return this._mediaTreeObj.ExtendedPrintModeOptimizeSettings.EnabledFeatures;
             }
             set
@@ -774,7 +784,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     this._mediaTreeObj.ExtendedPrintModeOptimizeSettings = objTmp;
                 }
                 this._mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningVoltage = value;
-                this._mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningSpecified = true;
+                this._mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningVoltageSpecified = true;
             }
         }
 
