@@ -89,7 +89,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       {
         // Specified is checked first, because an unspecified value holds the enum default, not a
         // device reading.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.CaCO3PaperOptimizationSpecified) 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.CaCO3PaperOptimizationSpecified) 
             &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.CaCO3PaperOptimization))
@@ -134,7 +134,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       {
         // This works the same way as CaCO3PaperOptimizationEnabled: it is true only when the value
         // is specified and enabled.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ThinTransparencyOptimizationSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ThinTransparencyOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ThinTransparencyOptimization))
         {
@@ -173,7 +173,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidGlossFilmOptimizationSpecified) && (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidGlossFilmOptimizationSpecified) && (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
           this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidGlossFilmOptimization))
         {
           return true;
@@ -210,7 +210,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidTransparencyOptimizationSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidTransparencyOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.HumidTransparencyOptimization))
         {
@@ -249,7 +249,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.EnvelopeWrinkleReductionSpecified) && 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.EnvelopeWrinkleReductionSpecified) && 
         (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
           this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.EnvelopeWrinkleReduction))
         {
@@ -291,7 +291,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundTonerReductionSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundTonerReductionSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundTonerReduction))
         {
@@ -329,7 +329,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundFineStreakReductionSpecified) 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundFineStreakReductionSpecified) 
         &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.BackgroundFineStreakReduction))
@@ -369,7 +369,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ColorRegistrationOptimizationSpecified) 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ColorRegistrationOptimizationSpecified) 
         &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.ColorRegistrationOptimization))
@@ -412,7 +412,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DrumBanding75mmReductionSpecified) && 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DrumBanding75mmReductionSpecified) && 
         (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
           this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DrumBanding75mmReduction))
         {
@@ -453,7 +453,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.RetransferReductionSpecified) && 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.RetransferReductionSpecified) && 
         (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.RetransferReduction))
         {
@@ -491,7 +491,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.Tray1ContaminationReductionSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.Tray1ContaminationReductionSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.Tray1ContaminationReduction))
         {
@@ -529,7 +529,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.GlossStabilityOptimizationSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.GlossStabilityOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.GlossStabilityOptimization))
         {
@@ -567,7 +567,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowLineVoltageOptimizationSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowLineVoltageOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowLineVoltageOptimization))
         {
@@ -605,7 +605,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowTemperatureEnvironmentOptimizationSpecified) &&
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowTemperatureEnvironmentOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LowTemperatureEnvironmentOptimization))
         {
@@ -644,7 +644,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LightPaperWrapJamReductionSpecified) 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LightPaperWrapJamReductionSpecified) 
         &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.LightPaperWrapJamReduction))
@@ -687,7 +687,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this
         ._mediaTreeObj.ExtendedPrintModeOptimizeSettings2
         .GlossPaperTransparencyWrapJamReductionSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
@@ -736,7 +736,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         // Returns true only for a specified, enabled value.
         if 
         (
-          (this
+          (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this
           ._mediaTreeObj.ExtendedPrintModeOptimizeSettings2
           .LowCoverageDrumCleaningOptimizationSpecified) &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
@@ -786,7 +786,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.MonochromeBandingReductionSpecified) 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.MonochromeBandingReductionSpecified) 
         &&
           (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
             this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.MonochromeBandingReduction))
@@ -826,7 +826,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferMottleReductionSpecified) && 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferMottleReductionSpecified) && 
         (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
           this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferMottleReduction))
         {
@@ -864,7 +864,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       get
       {
         // Returns true only for a specified, enabled value.
-        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DuplexCondensationReductionSpecified) && 
+        if ((this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DuplexCondensationReductionSpecified) && 
         (Com.HP.HPXML.DD.LEDMObjects.Media.EnableDisable.enabled ==
           this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.DuplexCondensationReduction))
         {
@@ -906,7 +906,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       {
         // Returns true only for a specified, enabled value.
         if (
-          (this
+          (this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2 != null) && (this
           ._mediaTreeObj
           .ExtendedPrintModeOptimizeSettings2.HighCoverageContinuousPrintOptimizationSpecified) 
               &&
@@ -992,7 +992,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
         this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferBeltCleaningVoltage = value;
         this._mediaTreeObj.ExtendedPrintModeOptimizeSettings2.
-        TransferBeltCleaningSpecified      = true;
+        TransferBeltCleaningVoltageSpecified      = true;
       }
     }
 

@@ -92,6 +92,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media {
         
         private TransferBeltVoltagePrintModeSetting transferBeltCleaningVoltageField;
         
+        private bool transferBeltCleaningVoltageSpecifiedField;
+        
         private TransferBeltVoltagePrintModeSetting transferBeltVoltageCField;
         
         private bool transferBeltVoltageCSpecifiedField;
@@ -543,6 +545,17 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media {
             }
             set {
                 this.transferBeltCleaningVoltageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransferBeltCleaningVoltageSpecified {
+            get {
+                return this.transferBeltCleaningVoltageSpecifiedField;
+            }
+            set {
+                this.transferBeltCleaningVoltageSpecifiedField = value;
             }
         }
         
