@@ -29,9 +29,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.NetApps
         {
             get
             {
-                // Unlike the other getters this dereferences _netAppsObj without a null check, so
-                // it throws when the helper was built with null.
-                return _netAppsObj.DirectPrintSpecified;
+                // Like the other getters this reports false when the helper was built with null.
+                return IsDirectPrintObjectValid;
             }
         }
 
