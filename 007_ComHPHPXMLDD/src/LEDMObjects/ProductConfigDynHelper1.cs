@@ -214,10 +214,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_configTreeObj.ProductSettings != null)
+                if (_configTreeObj.ProductSettings != null &&
+                    _configTreeObj.ProductSettings.ProductLanguage != null)
                 {
-                    // Only ProductSettings is null-checked; a missing ProductLanguage throws
-                    // NullReferenceException here.
+                    // A missing ProductSettings or ProductLanguage returns null.
                     return _configTreeObj.ProductSettings.ProductLanguage.DeviceLanguage;
                 }
                 return null;
@@ -530,9 +530,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				// ProductSettings is not null-checked in these feature getters, so they throw when
-				// the document has no ProductSettings.
-				if (GetSupportedEnabledFeature(ProductFeatures.passwordSetMode,
+				// These feature getters report false when the document has no ProductSettings.
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.passwordSetMode,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -549,7 +548,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.restrictColor,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.restrictColor,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -566,7 +565,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.manualFeed,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.manualFeed,
 				   _configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -611,7 +610,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.fax,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.fax,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -630,7 +629,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.consumableOutOverride,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.consumableOutOverride,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -649,7 +648,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.MPACCO,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.MPACCO,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -666,7 +665,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.showIPOnCP,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.showIPOnCP,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -694,7 +693,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (GetSupportedEnabledFeature(ProductFeatures.duplex,
+				if (_configTreeObj.ProductSettings != null && GetSupportedEnabledFeature(ProductFeatures.duplex,
 					_configTreeObj.ProductSettings.EnabledFeatures))
 				{
 					return true;
@@ -803,8 +802,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				// No null check on ProductSettings, unlike the calibration and power properties.
-				return _configTreeObj.ProductSettings.AlarmVolumeSpecified;
+				// A missing ProductSettings reports unsupported, like the calibration and power properties.
+				return _configTreeObj.ProductSettings != null && _configTreeObj.ProductSettings.AlarmVolumeSpecified;
 			}
 		}
 
@@ -832,7 +831,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				return _configTreeObj.ProductSettings.KeyPressVolumeSpecified;
+				return _configTreeObj.ProductSettings != null && _configTreeObj.ProductSettings.KeyPressVolumeSpecified;
 			}
 		}
 
