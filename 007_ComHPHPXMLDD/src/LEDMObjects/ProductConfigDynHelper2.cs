@@ -42,9 +42,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                // ProductSettings2 itself is not null-checked, so a document without it throws
-                // NullReferenceException here.
-                if (_configTreeObj.ProductSettings2.ProductLanguage != null)
+                // Returns null when ProductSettings2 or its ProductLanguage is absent.
+                if (_configTreeObj.ProductSettings2 != null
+                    && _configTreeObj.ProductSettings2.ProductLanguage != null)
                 {
                     return _configTreeObj.ProductSettings2.ProductLanguage.DeviceLanguage;
                 }
