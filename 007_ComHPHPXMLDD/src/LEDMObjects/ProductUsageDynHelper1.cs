@@ -37,10 +37,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                // This dereferences PrinterSubunit without testing it first. A report with no
-                // printer subunit therefore throws here instead of returning false. Only the Draft
-                // and PCL/PostScript flags below tolerate a missing subunit.
-                if (_productUsageTreeObj.PrinterSubunit.MonochromeImpressions != null)
+                // PrinterSubunit is tested before it is dereferenced. A report with no printer
+                // subunit therefore returns false here.
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.MonochromeImpressions != null)
                 {
 
                     return true;
@@ -66,7 +65,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_productUsageTreeObj.PrinterSubunit.ColorImpressions != null)
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.ColorImpressions != null)
                 {
                     return true;
                 }
@@ -89,7 +88,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_productUsageTreeObj.PrinterSubunit.SimplexSheets != null)
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.SimplexSheets != null)
                 {
                     return true;
                 }
@@ -112,7 +111,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_productUsageTreeObj.PrinterSubunit.DuplexSheets != null)
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.DuplexSheets != null)
                 {
                     return true;
                 }
@@ -135,7 +134,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_productUsageTreeObj.PrinterSubunit.JamEvents != null)
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.JamEvents != null)
                 {
                     return true;
                 }
@@ -158,7 +157,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_productUsageTreeObj.PrinterSubunit.MispickEvents != null)
+                if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.MispickEvents != null)
                 {
                     return true;
                 }
@@ -181,7 +180,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                // Unlike the printer flags above, this one checks PrinterSubunit for null first. A
+                // Like the printer flags above, this one checks PrinterSubunit for null first. A
                 // report without a printer subunit therefore yields false and 0 here rather than
                 // an exception.
                 if (_productUsageTreeObj.PrinterSubunit != null && _productUsageTreeObj.PrinterSubunit.DraftImpressions != null)
@@ -980,10 +979,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             {
                 foreach (Com.HP.HPXML.DD.LEDMObjects.ProductUsage.Consumable consumableObj in _productUsageTreeObj.ConsumableSubunit)
                 {
-                    // MarkerColor is dereferenced on each entry. An entry with no marker color
-                    // throws NullReferenceException before later entries are examined. A null
-                    // argument simply matches nothing.
-                    if (consumableObj.MarkerColor.Equals(markerColor))
+                    // An entry with no marker color is skipped and later entries are still
+                    // examined. A null argument simply matches nothing.
+                    if (consumableObj.MarkerColor != null && consumableObj.MarkerColor.Equals(markerColor))
                     {
                         myConsumableObj = consumableObj;
                         // Stopping at the first hit means that if two entries share a color, the
