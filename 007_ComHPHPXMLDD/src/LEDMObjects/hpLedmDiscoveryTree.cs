@@ -112,7 +112,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
 
         /// <summary>
-        /// Unlike the generic overload, a missing interface array is not guarded here.
+        /// Like the generic overload, returns false when the device lists no interfaces.
         /// </summary>
         public bool DoesInterfaceExist(Type type)
         {
@@ -121,6 +121,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 throw new InvalidOperationException("type parameter cannot be null");
 
             SupportedIfc[] interfaces = _discoveryTree.SupportedIfc;
+            if (interfaces == null)
+                return false;
             foreach (SupportedIfc deviceIfc in interfaces)
             {
                 String deviceIfcName = deviceIfc.ResourceType;
@@ -286,8 +288,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
 
         /// <summary>
-        /// The comparison here uses ResourceType for both the match and the result, so a caller
-        /// passing a URI gets null unless it equals a type name.
+        /// Matches the manifest URI exactly and returns the interface's ResourceType, or null
+        /// if none matches.
         /// </summary>
         public string GetInterfaceName(string uriPath)
         {
@@ -299,7 +301,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 SupportedIfc[] ifc = _discoveryTree.SupportedIfc;
                 foreach (SupportedIfc deviceIfc in ifc)
                 {
-                    String deviceTreeUri = deviceIfc.ResourceType;
+                    String deviceTreeUri = deviceIfc.ManifestURI;
 
                     if (deviceTreeUri.Equals(uriPath))
                     {
