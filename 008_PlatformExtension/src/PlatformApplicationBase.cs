@@ -423,8 +423,8 @@ namespace PlatformExtension
             using (PlatformStorageFile file = GetApplicationStorage(string.Empty))
             {
                 // Retries with no limit until the manifest opens and parses, so a file that keeps
-                // raising IOException blocks this thread for good. Only IOException is retried;
-                // other errors propagate.
+                // raising IOException blocks this thread for good. Only IOException is retried,
+                // except a missing file or folder; other errors propagate.
                 while (true)
                 {
                     try
@@ -435,6 +435,14 @@ namespace PlatformExtension
                         }
 
                         break;
+                    }
+                    catch (System.IO.FileNotFoundException)
+                    {
+                        throw;
+                    }
+                    catch (System.IO.DirectoryNotFoundException)
+                    {
+                        throw;
                     }
                     catch (System.IO.IOException)
                     {
