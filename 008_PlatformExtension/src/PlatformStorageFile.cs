@@ -181,6 +181,11 @@ namespace PlatformExtension
 
         private void OnOpenReadOnlyStreamCallback(object sender, OpenReadCompletedEventArgs e)
         {
+            if (e.Cancelled)
+            {
+                return;
+            }
+
             try
             {
                 // Reading Result rethrows the download error; the error is swallowed so readStream
@@ -191,8 +196,8 @@ namespace PlatformExtension
             {
             }
 
-            // Must run in every case, because OpenReadOnlyStream blocks in WaitForEvent until this
-            // signal arrives.
+            // Must run for every request that was not cancelled, because OpenReadOnlyStream blocks
+            // in WaitForEvent until this signal arrives.
             this.datastoreManager.Invoke("SetEvent");
         }
 
@@ -235,6 +240,12 @@ namespace PlatformExtension
                 if (this.readStream == null || this.readStream.Length <= 0)
                 {
                     System.Threading.Thread.Sleep(new Random().Next(50, 70));
+                    if (!bOk)
+                    {
+                        client.CancelAsync();
+                        client = new WebClient();
+                        client.OpenReadCompleted += OnOpenReadOnlyStreamCallback;
+                    }
                     client.OpenReadAsync(uri);
                     bOk = (bool)this.datastoreManager.Invoke("WaitForEvent");
                 }
