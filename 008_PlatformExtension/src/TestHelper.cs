@@ -33,6 +33,7 @@ namespace PlatformExtension
         {
             using (var storageFile = new PlatformStorageFile(PlatformApplicationBase.Platform))
             {
+                this.ReadEnvironmentFile(storageFile);
             }
         }
 
@@ -45,9 +46,9 @@ namespace PlatformExtension
         {
             if (this.environmentFileExists)
             {
-                // This can only turn the check on, never off. If the caller passes false, the
+                // This can only turn the check off, never on. If the caller passes true, the
                 // result is this.hashCheck.
-                hashCheck = hashCheck || this.hashCheck;
+                hashCheck = hashCheck && this.hashCheck;
             }
         }
 
@@ -65,9 +66,9 @@ namespace PlatformExtension
                 using (PlatformStorageFileStream text = storageFile.OpenFile(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     var element = XElement.Load(text);
-                    // Only the exact text "True" sets the field true. A missing element or any
-                    // other text gives false.
-                    this.hashCheck = (string)element.Element("DisableHashCheck") == "True";
+                    // Only the exact text "True" sets the field false. A missing element or any
+                    // other text gives true.
+                    this.hashCheck = (string)element.Element("DisableHashCheck") != "True";
                 }
             }
             else
