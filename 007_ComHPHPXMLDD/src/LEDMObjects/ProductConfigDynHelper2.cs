@@ -393,8 +393,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 			get
 			{
                 // Only the auto value counts as shown; any other specified value reads as false.
-                // ProductSettings2 is not null-checked in these getters.
-                if (_configTreeObj.ProductSettings2.ShowIPAddressSpecified
+                // A missing ProductSettings2 reads as false in these getters.
+                if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.ShowIPAddressSpecified
                     && _configTreeObj.ProductSettings2.ShowIPAddress == ShowIPAddress.auto)
 				{
 					return true;
@@ -431,7 +431,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-                if (_configTreeObj.ProductSettings2.RestrictColorSpecified
+                if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.RestrictColorSpecified
                     && _configTreeObj.ProductSettings2.RestrictColor == EnableDisable.enabled)
 				{
 					return true;
@@ -448,7 +448,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-                if (_configTreeObj.ProductSettings2.ManualFeedSpecified
+                if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.ManualFeedSpecified
                     && _configTreeObj.ProductSettings2.ManualFeed == EnableDisable.enabled)
 				{
 					return true;
@@ -483,9 +483,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				// Support is taken from the presence of the Fax element; ProductSettings2 is not
-				// null-checked.
-				return _configTreeObj.ProductSettings2.FaxSpecified;
+				// Support is taken from the presence of the Fax element; a missing
+				// ProductSettings2 reports unsupported.
+				return _configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.FaxSpecified;
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_configTreeObj.ProductSettings2.FaxSpecified
+                if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.FaxSpecified
                     && _configTreeObj.ProductSettings2.Fax == EnableDisable.enabled)
                 {
                     return true;
@@ -539,7 +539,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-				if (_configTreeObj.ProductSettings2.DuplexSpecified
+				if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.DuplexSpecified
                     && _configTreeObj.ProductSettings2.Duplex == EnableDisable.enabled)
 				{
 					return true;
@@ -573,9 +573,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-                // Dereferences ProductSettings2 without a null check, so a missing block throws
-                // NullReferenceException rather than reporting false.
-                return _configTreeObj.ProductSettings2.AlarmVolumeSpecified;
+                // A missing ProductSettings2 block reports false.
+                return _configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.AlarmVolumeSpecified;
 			}
 		}
 
@@ -601,7 +600,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 		{
 			get
 			{
-                return _configTreeObj.ProductSettings2.KeyPressVolumeSpecified;
+                return _configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.KeyPressVolumeSpecified;
 			}
 		}
 
