@@ -1428,12 +1428,11 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 					{
 						 foreach (IPConfig1 ipConfig in ipv6Config.IPConfig)
 						 {
-								if (ipConfig.DomainName != null)
+								if (ipConfig.DomainName != null && ipConfig.DomainNameConfig != null)
 								{
-									 // Reads the first entry with a domain name and assumes its
-									 // DomainNameConfig and ConfigMethod are present. A null
-									 // config or an empty method array throws here instead of
-									 // raising NotSupportedException.
+									 // Reads the first entry with a domain name and its
+									 // DomainNameConfig. An empty method array throws here
+									 // instead of raising NotSupportedException.
 									 return ipConfig.DomainNameConfig.ConfigMethod[0];
 								}
 						 }
