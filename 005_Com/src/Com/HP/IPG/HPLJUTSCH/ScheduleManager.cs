@@ -128,9 +128,11 @@ namespace Com.HP.IPG.HPLJUTSCH
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(SchedulerData));
-                TextReader textReader = new StreamReader(dataPath);
-                data = (SchedulerData)serializer.Deserialize(textReader);
-                textReader.Close();
+                using (TextReader textReader = new StreamReader(dataPath))
+                {
+                    data = (SchedulerData)serializer.Deserialize(textReader);
+                    textReader.Close();
+                }
 
                 Trace.WriteLine("SchedulerData finished loading file");
             }
