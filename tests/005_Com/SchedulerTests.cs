@@ -160,6 +160,17 @@ namespace Tests.Scheduler
         }
 
         [Fact]
+        public void OptToggleRewritesAMalformedScheduleKeeperFile()
+        {
+            Directory.CreateDirectory(ProdPath);
+            File.WriteAllText(KeeperFile, "<SchedulerData>");
+
+            new ScheduleManager().RunScheduler(Device(), null, false, true);
+
+            Assert.False(Read(KeeperFile).OptInDisplayed);
+        }
+
+        [Fact]
         public void NotificationOnStartsTransnotifyAndUploadsNothingWithoutApproval()
         {
             SchedulerData data = OptedIn(true);
