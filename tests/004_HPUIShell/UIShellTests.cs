@@ -60,6 +60,8 @@ namespace Tests.HPUIShell
                 Assert.Equal("My Printer Setup", Make(new Reader { File = file }).GetInstallConfigInfo());
                 File.WriteAllText(file, "<cfg><cfgProductInfo><Title></Title></cfgProductInfo></cfg>");
                 Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }).GetInstallConfigInfo());
+                File.WriteAllText(file, "<cfg />");
+                Assert.Equal("HP Product Configuration Utility", Make(new Reader { File = file }).GetInstallConfigInfo());
             }
             finally
             {

@@ -6,6 +6,8 @@ using System.Net.Sockets;
 using Com.HP.App.Device;
 using Com.HP.App.Device.HPHTTPProxy;
 using Com.HP.App.HPTools.LogTools;
+using Com.HP.HPXML.DD;
+using Com.HP.HPXML.DD.DDFax;
 using Com.HP.HPXML.DD.LEDMObjects;
 using LedmPrinter;
 using Xunit;
@@ -123,6 +125,24 @@ namespace Tests.ComHPHPXMLDD
         }
 
         /// <summary>
+        /// A new blocked number takes an ID that no entry holds, and a removal drops every entry
+        /// it matches, keeping the others in order.
+        /// </summary>
+        [Fact]
+        public void FaxBlockListEntriesAreAddedWithFreeIdsAndRemovedByPair()
+        {
+            var fax = printers.Current.GetLedmTreeObject<hpLedmFaxBlockListDyn>();
+            fax.SetBlockedFaxEntry(BlockedFaxMatch.exact, "111");
+            fax.SetBlockedFaxEntry(5, BlockedFaxMatch.exact, "111");
+            fax.SetBlockedFaxEntry(BlockedFaxMatch.exact, "222");
+
+            Assert.True(fax.RemoveBlockedFaxEntry(BlockedFaxMatch.exact, "111"));
+
+            Assert.Equal(new[] { 1, 6 }, fax.BlockedFaxNumbers.Select(b => b.IDNumber));
+            Assert.Equal("222", fax.GetBlockedFaxNumber(6));
+        }
+
+        /// <summary>
         /// The first IO config tree keeps network services in its list of enabled applications,
         /// which a write replaces by the services switched on (so one not switched on again is
         /// dropped); the second keeps one enabled/disabled switch per service.
@@ -139,12 +159,14 @@ namespace Tests.ComHPHPXMLDD
                 io.BonjourEnabled = false;
                 io.SnmpEnabled = true;
                 io.LpdEnabled = true;
+                io.Ipv4WINSServer = "wins.example";
                 Assert.Equal(!v1, io.ExtractXmlData().Contains(">disabled</Bonjour>"));
                 Write(device, io);
                 var back = device.GetLedmTreeObject<hpLedmIoConfigDyn>();
                 Assert.False(back.BonjourEnabled);
                 Assert.True(back.SnmpEnabled && back.LpdEnabled);
                 Assert.Equal(!v1, back.Dhcpv4Enabled);
+                Assert.Equal("wins.example", back.Ipv4WINSServer);
             }
         }
 
@@ -188,10 +210,18 @@ namespace Tests.ComHPHPXMLDD
                 Assert.Equal(v1, media.RegistrationOptimizeEnabled);
                 media.EnvelopeWrinkleReductionEnabled = false;
                 media.RegistrationOptimizeEnabled = true;
+                if (v1)
+                {
+                    media.SetPrintModeSetting(ItemChoiceType.BasicPrintModeSetting, "plain", "light");
+                }
                 Write(device, media);
                 var back = device.GetLedmTreeObject<hpLedmMediaDyn>();
                 Assert.False(back.EnvelopeWrinkleReductionEnabled);
                 Assert.Equal(v1, back.RegistrationOptimizeEnabled);
+                if (v1)
+                {
+                    Assert.Equal("light", back.GetPrintModeSetting(ItemChoiceType.BasicPrintModeSetting, "plain"));
+                }
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows;
 using PlatformExtension;
 using Xunit;
@@ -42,6 +43,9 @@ namespace Tests.PlatformExtension
         [Fact]
         public void ClientManifestGivesEachComponentItsStorageRootAndQuota()
         {
+            Task missing = Task.Run(() => Assert.Throws<FileNotFoundException>(() => TestApplication.Clients()));
+            Assert.True(missing.Wait(5000));
+
             Directory.CreateDirectory(Path.Combine(this.Folder, "AppManager"));
             File.WriteAllText(Path.Combine(this.Folder, "AppManager", "CM.xml"),
                 "<Clients><APPIDBINDING name='AppManager' path='AM'/><APPIDBINDING name='Games' path='Games'/>" +
