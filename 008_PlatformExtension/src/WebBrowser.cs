@@ -416,17 +416,17 @@ namespace PlatformExtension
                 Guid.NewGuid().ToString());
             try
             {
-                Subscribe("OnDocumentComplete", 1000);
-                Subscribe("OnBeforeNavigate", 1010);
-                Subscribe("OnPropertyChange", (int)PlatformEvents.OnPropertyChange);
-                Subscribe("OnMovedSized", 7000);
-                Subscribe("OnMovingSizing", 7001);
-                Subscribe("OnToolbarHidden", 7003);
-                Subscribe("OnToolbarVisible", 7004);
-                Subscribe("OnTheaterMode", 7006);
-                Subscribe("OnClose", 7002);
-                Subscribe("OnCatastrophicUIVisible", 7005);
-                Subscribe("OnPropertyChangeEx", (int)PlatformEvents.OnPropertyChangeEx);
+                Subscribe("OnDocumentComplete", PlatformEvents.OnDocumentComplete);
+                Subscribe("OnBeforeNavigate", PlatformEvents.OnBeforeNavigate);
+                Subscribe("OnPropertyChange", PlatformEvents.OnPropertyChange);
+                Subscribe("OnMovedSized", PlatformEvents.DISPID_TLH_MOVEDSIZED);
+                Subscribe("OnMovingSizing", PlatformEvents.DISPID_TLH_MOVINGSIZING);
+                Subscribe("OnToolbarHidden", PlatformEvents.ToolbarHidden);
+                Subscribe("OnToolbarVisible", PlatformEvents.ToolbarVisible);
+                Subscribe("OnTheaterMode", PlatformEvents.TheaterMode);
+                Subscribe("OnClose", PlatformEvents.DISPID_TAB_CLOSED);
+                Subscribe("OnCatastrophicUIVisible", PlatformEvents.CatastrophicUIVisible);
+                Subscribe("OnPropertyChangeEx", PlatformEvents.OnPropertyChangeEx);
             }
             catch (Exception) 
             {
