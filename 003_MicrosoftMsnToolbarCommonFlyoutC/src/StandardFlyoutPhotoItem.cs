@@ -171,7 +171,7 @@ namespace Microsoft.Msn.Toolbar.Common.FlyoutControl
 
                     StackPanel stackPanel = new StackPanel();
                     stackPanel.Orientation = Orientation.Horizontal;
-                    stackPanel.Width = (double)this.imageCollection.Width;
+                    stackPanel.Width = this.imageCollection.Width;
                     stackPanel.Children.Add(this.imageList[i]);
                     stackPanel.Children.Add(new HorizontalSpacer());
                     stackPanel.Children.Add(this.imageList[i + 1]);

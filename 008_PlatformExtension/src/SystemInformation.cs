@@ -66,7 +66,7 @@ namespace PlatformExtension
        { 
             this.sysInfoPropBag = (ScriptObject)platform.Invoke("GetSystemInformation");
             this.nativeuserSysInfoRegStore = (ScriptObject)customBridge.Invoke("GetUserSysInfoRegStore");
-            dispatcher = ((Application)PlatformApplicationBase.Current).RootVisual.Dispatcher;
+            dispatcher = PlatformApplicationBase.Current.RootVisual.Dispatcher;
         }
             if (this.sysInfoPropBag == null || this.nativeuserSysInfoRegStore == null)
             {

@@ -43,7 +43,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             set
             {
-                _manufacturingConfigTreeObj.ClearAllCounters = (bool)value;
+                _manufacturingConfigTreeObj.ClearAllCounters = value;
                 // Without the Specified flag the serializer would leave out this boolean, and the
                 // request would never reach the device.
                 _manufacturingConfigTreeObj.ClearAllCountersSpecified = true;
@@ -394,7 +394,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             set
             {
-                _manufacturingConfigTreeObj.ErrorLogClear = (bool)value;
+                _manufacturingConfigTreeObj.ErrorLogClear = value;
                 _manufacturingConfigTreeObj.ErrorLogClearSpecified = true;
             }
         }
@@ -419,7 +419,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             set
             {
-                _manufacturingConfigTreeObj.PrintEngineTestAbortCalibration = (bool)value;
+                _manufacturingConfigTreeObj.PrintEngineTestAbortCalibration = value;
                 _manufacturingConfigTreeObj.PrintEngineTestAbortCalibrationSpecified = true;
             }
         }

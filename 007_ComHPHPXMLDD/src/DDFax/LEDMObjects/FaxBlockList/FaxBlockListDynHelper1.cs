@@ -60,7 +60,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
                 // The ID is taken from the grown length, or one past the highest existing ID if
                 // that is larger. For example, with 3 entries the array grows to 4 and the new
                 // entry gets IDNumber 4. IDs are never renumbered after removals.
-                int newIdNumber = (int)oldBlockedFaxNumbers.Length;
+                int newIdNumber = oldBlockedFaxNumbers.Length;
                 foreach (BlockedFaxNumbers entry in oldBlockedFaxNumbers)
                 {
                     if (entry != null && entry.IDNumber >= newIdNumber)
