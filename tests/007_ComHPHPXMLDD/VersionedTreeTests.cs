@@ -19,11 +19,11 @@ namespace Tests.ComHPHPXMLDD
     /// stubs/printer/ledm, the older one ledm/older, whose discovery tree names the first versions
     /// of the trees that come in two.
     /// </summary>
-    public sealed class Part3Printers : IDisposable
+    public sealed class CurrentAndOlderPrinters : IDisposable
     {
         private readonly LedmServer current, older;
 
-        public Part3Printers()
+        public CurrentAndOlderPrinters()
         {
             string ledm = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ledm");
             current = new LedmServer(FreePort(), ledm, null, "secret");
@@ -50,7 +50,7 @@ namespace Tests.ComHPHPXMLDD
         }
     }
 
-    public class Part3TreeTests : IClassFixture<Part3Printers>
+    public class VersionedTreeTests : IClassFixture<CurrentAndOlderPrinters>
     {
         private static readonly Type[] TwoVersions =
         {
@@ -65,9 +65,9 @@ namespace Tests.ComHPHPXMLDD
             typeof(hpLedmFaxUploadDyn), typeof(hpLedmFaxActivityLogCap), typeof(hpLedmFaxActivityLogDyn),
         };
 
-        private readonly Part3Printers printers;
+        private readonly CurrentAndOlderPrinters printers;
 
-        public Part3TreeTests(Part3Printers printers)
+        public VersionedTreeTests(CurrentAndOlderPrinters printers)
         {
             this.printers = printers;
         }

@@ -21,11 +21,11 @@ namespace Tests.ComHPHPXMLDD
     /// The printer stand-in serving stubs/printer/ledm on a free loopback port (password "secret"
     /// for writes, a fresh store), and an LEDM device pointing at it.
     /// </summary>
-    public sealed class Part2Printer : IDisposable
+    public sealed class ServedPrinter : IDisposable
     {
         private readonly LedmServer server;
 
-        public Part2Printer()
+        public ServedPrinter()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -50,11 +50,11 @@ namespace Tests.ComHPHPXMLDD
         }
     }
 
-    public class Part2TreeTests : IClassFixture<Part2Printer>
+    public class DeviceTreeTests : IClassFixture<ServedPrinter>
     {
-        private readonly Part2Printer printer;
+        private readonly ServedPrinter printer;
 
-        public Part2TreeTests(Part2Printer printer)
+        public DeviceTreeTests(ServedPrinter printer)
         {
             this.printer = printer;
         }

@@ -11,11 +11,11 @@ using IOMgmt = Com.HP.HPXML.DD.LEDMObjects.IOMgmt;
 
 namespace Tests.ComHPHPXMLDD
 {
-    public class Part2InterfaceTests : IClassFixture<Part2Printer>
+    public class LedmInterfaceTests : IClassFixture<ServedPrinter>
     {
-        private readonly Part2Printer printer;
+        private readonly ServedPrinter printer;
 
-        public Part2InterfaceTests(Part2Printer printer)
+        public LedmInterfaceTests(ServedPrinter printer)
         {
             this.printer = printer;
         }
