@@ -539,9 +539,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
                     SupportedIfc[] interfaces = _discoveryTree.SupportedIfc;
 
-                    foreach (SupportedIfc deviceIfc in interfaces)
+                    if (interfaces != null)
                     {
-                        interfaceNames.Add(deviceIfc.ResourceType);
+                        foreach (SupportedIfc deviceIfc in interfaces)
+                        {
+                            interfaceNames.Add(deviceIfc.ResourceType);
+                        }
                     }
 
                     return interfaceNames;
