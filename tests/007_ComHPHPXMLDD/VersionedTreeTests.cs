@@ -125,6 +125,20 @@ namespace Tests.ComHPHPXMLDD
         }
 
         /// <summary>
+        /// The older printer's discovery tree lists no interfaces, and its first print config tree
+        /// holds one density, which a set density replaces.
+        /// </summary>
+        [Fact]
+        public void OlderPrinterListsNoInterfacesAndASetDensityReplacesItsOne()
+        {
+            Assert.Empty(printers.Older.GetLedmTreeObject<hpLedmDiscoveryTree>().InterfaceTypeNames);
+            var config = printers.Older.GetLedmTreeObject<hpLedmPrintConfigDyn>();
+            var density = new Com.HP.HPXML.DD.LEDMObjects.PrintConfig.PrintDensitySetting();
+            config.PrintDensitySetting = density;
+            Assert.Same(density, Assert.Single(config.PrintDensitySettings));
+        }
+
+        /// <summary>
         /// A new blocked number takes an ID that no entry holds, and a removal drops every entry
         /// it matches, keeping the others in order.
         /// </summary>

@@ -383,24 +383,13 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
                 }
                 return this._printConfigTreeObj.PrintDensity[0];
             }
-            // Each set appends the value as a new last element rather than replacing one: a null
-            // array becomes length 1, and an array of length 2 is copied into one of length 3
-            // whose index 2 receives the value. Repeated sets therefore grow the list, while the
-            // getter above keeps returning element 0.
+            // Each set replaces the first element, the one the getter above returns; a null array
+            // becomes length 1.
             set {
                 if ((this._printConfigTreeObj.PrintDensity == null)) {
                     this._printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[1];
                 }
-                else {
-                    // The existing elements are copied to a temporary array first, because the
-                    // field is then replaced by a longer array and the old contents would
-                    // otherwise be lost.
-                    PrintConfig.PrintDensitySetting[] PrintDensity2 = new PrintConfig.PrintDensitySetting[this._printConfigTreeObj.PrintDensity.Length];
-                    System.Array.Copy(this._printConfigTreeObj.PrintDensity, PrintDensity2, this._printConfigTreeObj.PrintDensity.Length);
-                    this._printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[(this._printConfigTreeObj.PrintDensity.Length + 1)];
-                    System.Array.Copy(PrintDensity2, this._printConfigTreeObj.PrintDensity, PrintDensity2.Length);
-                }
-                this._printConfigTreeObj.PrintDensity.SetValue(value, (this._printConfigTreeObj.PrintDensity.Length - 1));
+                this._printConfigTreeObj.PrintDensity.SetValue(value, 0);
             }
         }
         
